@@ -1,0 +1,13 @@
+using MobileUserPanel.Core.ViewModels;
+using MvvmCross;
+using MvvmCross.Forms.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace MobileUserPanel.Core.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ActualFrequencyMonitoringPage : MvxContentPage
+    {
+    }
+}

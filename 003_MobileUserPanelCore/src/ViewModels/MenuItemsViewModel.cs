@@ -1,0 +1,163 @@
+namespace MobileUserPanel.Core.ViewModels
+{
+    using System.Collections.ObjectModel;
+    using System.ComponentModel;
+    using CrossCutting.Enums;
+    using Helpers;
+    using MobileUserPanel.Core.Views;
+    using Models;
+    using Resources;
+
+    /// <summary>
+    /// Menu Items View Model class.
+    /// </summary>
+    public class MenuItemsViewModel : MenuBaseViewModel
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MenuItemsViewModel" /> class.
+        /// </summary>
+        /// <param name="contentPage">The current content page.</param>
+        public MenuItemsViewModel(ContentPage contentPage)
+        {
+            this.CurrentPage = contentPage;
+        }
+
+        /// <summary>
+        /// Sets the pageTitle title based on inverter state.
+        /// </summary>
+        public void SetPageTitleByInverterState()
+        {
+            // States not listed leave the previous title unchanged.
+            switch ((InverterStates)Settings.CurrentInverterState)
+            {
+                       case InverterStates.OperationalDown:
+                       case InverterStates.OperationalUp:
+                       case InverterStates.OperationalMpp:
+                       case InverterStates.ADCA:
+                       case InverterStates.ADCB:
+                       case InverterStates.OperationalUpWithStringGridError:
+                            this.pageTitle = PageTitles.Dashboard;
+                            break;
+                        case InverterStates.InverterTemperatureError:
+                       case InverterStates.TemperatureError:
+                            this.pageTitle = PageTitles.Temp_Error;
+                            break;
+                        case InverterStates.FirmwareUpdate:
+                            this.pageTitle = PageTitles.UpdateFirmware;
+                            break;
+                        case InverterStates.NoInverterDetected:
+                            this.pageTitle = PageTitles.InverterSetup;
+                            break;
+            }
+        }
+
+        /// <summary>
+        /// Handles all changes to menu items view model's properties.
+        /// </summary>
+        /// <param name="sender">Sender.</param>
+        /// <param name="e">Invoked event.</param>
+        public override async void MenuItemsViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(this.SelectedMenuItem))
+            {
+                if (this.SelectedMenuItem != null)
+                {
+                    // The handler is async void; the ScanConnect await lets the rest, including
+                    // raising the change, run only after navigation completes, and exceptions
+                    // there are not caught.
+                    switch (this.selectedMenuItem.MenuItemType)
+                    {
+                        case MenuItemType.Home:
+                            this.SelectedView = new HomeView { ViewModel = new HomeViewModel(this.mvxNavigationService, this.bluetoothLe, this.adapter) };
+                            this.pageTitle = PageTitles.Home;
+                            break;
+                        case MenuItemType.ScanConnect:
+                            await this.mvxNavigationService.Navigate(typeof(DiscoverInverterViewModel));
+                            break;
+                        case MenuItemType.ConnectDisconnect:
+                            // Disconnect is not awaited, so the change below is raised with the
+                            // current view while the disconnect and navigation are still running.
+                            this.Disconnect();
+                            break;
+                        case MenuItemType.Dashboard:
+                            this.SelectedView = new DecideDashboardContentByStateView { ViewModel = new DecideDashboardContentByStateViewModel() };
+                            // The dashboard title follows the inverter state, for example
+                            // OperationalMpp gives the dashboard title and TemperatureError the
+                            // temperature error title.
+                            this.SetPageTitleByInverterState();
+                            break;
+                        case MenuItemType.ActualData:
+                            this.SelectedView = new ActualValuesView { ViewModel = new ActualValuesViewModel() };
+                            this.pageTitle = PageTitles.ActualData;
+                            break;
+                        case MenuItemType.InverterDetails:
+                            this.SelectedView = new InverterDetailsView { ViewModel = new InverterDetailsViewModel() };
+                            this.pageTitle = PageTitles.InverterDetails;
+                            break;
+                        case MenuItemType.InverterSetup:
+                            this.SelectedView = new InverterSetupView { ViewModel = new InverterSetupViewModel() };
+                            this.pageTitle = PageTitles.InverterSetup;
+                            break;
+                        case MenuItemType.ErrorList:
+                            this.SelectedView = new ErrorListView { ViewModel = new ErrorListViewModel() };
+                            this.pageTitle = PageTitles.ErrorList;
+                            break;
+                        case MenuItemType.DailyChart:
+                            this.SelectedView = new DailyChartView { ViewModel = new DailyChartViewModel() };
+                            this.pageTitle = PageTitles.Temp_History;
+                            break;
+                    }
+
+                    this.RaiseSelectedItemChanged(MenuType.HomeMenu, this.SelectedView, this.pageTitle);
+                }
+
+                // The backing field is set directly, so no change notification is raised and the
+                // handler does not run again; the bound list may still show the old selection.
+                this.selectedMenuItem = null;
+            }
+        }
+
+        /// <summary>
+        /// Gets the menu items based on menu type and current application state.
+        /// </summary>
+        /// <returns>
+        /// The menu items based on menu type and settings.
+        /// </returns>
+        protected override ObservableCollection<Models.MenuItem> GetMenuItemsBasedOnMenuTypeAndCurrentPage()
+        {
+            // The list is rebuilt on every read of MenuItems, so state changes appear only when
+            // the binding reads it again.
+            if (this.CurrentPage == ContentPage.Dashboard)
+            {
+                // Without a detected inverter the dashboard menu offers only disconnect and
+                // inverter setup.
+                if (!((InverterStates)Settings.CurrentInverterState == InverterStates.NoInverterDetected))
+                {
+                    return new ObservableCollection<Models.MenuItem>
+                    {
+                        new Models.MenuItem(MenuItemType.ConnectDisconnect),
+                        new Models.MenuItem(MenuItemType.Dashboard),
+                        new Models.MenuItem(MenuItemType.ActualData),
+                        new Models.MenuItem(MenuItemType.InverterDetails),
+                        new Models.MenuItem(MenuItemType.ErrorList),
+                        new Models.MenuItem(MenuItemType.DailyChart),
+                    };
+                }
+                else
+                {
+                    return new ObservableCollection<Models.MenuItem>
+                    {
+                        new Models.MenuItem(MenuItemType.ConnectDisconnect),
+                        new Models.MenuItem(MenuItemType.InverterSetup),
+                    };
+                }
+            }
+
+            return new ObservableCollection<Models.MenuItem>
+            {
+                new Models.MenuItem(MenuItemType.Home),
+                new Models.MenuItem(MenuItemType.ScanConnect),
+            };
+        }
+    }
+}
