@@ -16,7 +16,7 @@ namespace MobileUserPanel.CrossCutting.Commands
         public static Dictionary<Enums.ActualValue, RtpSpecialFunction> AcCommands => new Dictionary<Enums.ActualValue, RtpSpecialFunction>
         {
             {
-                Enums.ActualValue.AcPower,
+                Enums.ActualValue.Power,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -26,7 +26,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcCurrentL1,
+                Enums.ActualValue.Frequency1,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -36,7 +36,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcCurrentL2,
+                Enums.ActualValue.Frequency2,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -46,7 +46,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
                 },
             {
-                Enums.ActualValue.AcCurrentL3,
+                Enums.ActualValue.Frequency3,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -56,7 +56,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcVoltageL1,
+                Enums.ActualValue.Current1,
                 new RtpSpecialFunction("DORBETEC.GetParameter {0}, {1}",
                     false,
                     new[]
@@ -65,7 +65,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcVoltageL2,
+                Enums.ActualValue.Current2,
                 new RtpSpecialFunction("DORBETEC.GetParameter {0}, {1}",
                     false,
                     new[]
@@ -74,7 +74,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcVoltageL3,
+                Enums.ActualValue.Current3,
                 new RtpSpecialFunction("DORBETEC.GetParameter {0}, {1}",
                     false,
                     new[]
@@ -83,7 +83,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcF1,
+                Enums.ActualValue.Voltage1,
                 new RtpSpecialFunction("DORBETEC.GetParameter {0}, {1}",
                     false,
                     new[]
@@ -92,7 +92,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcF2,
+                Enums.ActualValue.Voltage2,
                 new RtpSpecialFunction("DORBETEC.GetParameter {0}, {1}",
                     false,
                     new[]
@@ -101,7 +101,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.AcF3,
+                Enums.ActualValue.Voltage3,
                 new RtpSpecialFunction("DORBETEC.GetParameter {0}, {1}",
                     false,
                     new[]
@@ -150,7 +150,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.DcPower,
+                Enums.ActualValue.DcCurrent,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -191,7 +191,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.NominalPower,
+                Enums.ActualValue.RatedPower,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -243,7 +243,7 @@ namespace MobileUserPanel.CrossCutting.Commands
         public static Dictionary<Enums.ActualValue, RtpSpecialFunction> ProductionCommands => new Dictionary<Enums.ActualValue, RtpSpecialFunction>
         {
             {
-                Enums.ActualValue.DailyBoostTime,
+                Enums.ActualValue.DailyEnergy,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -253,7 +253,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.DailyFeedInTime,
+                Enums.ActualValue.TotalEnergy,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,
@@ -263,7 +263,7 @@ namespace MobileUserPanel.CrossCutting.Commands
                     })
             },
             {
-                Enums.ActualValue.DailyOperationTime,
+                Enums.ActualValue.OperatingHours,
                 new RtpSpecialFunction(
                     "DORBETEC.GetParameter {0}, {1}",
                     false,

@@ -18,7 +18,7 @@ namespace MobileUserPanel.CrossCutting.Commands
             {
                 var commandsDictionary = new Dictionary<InverterDetailsValue, RtpSpecialFunction>
                 {
-                    [InverterDetailsValue.CurrentOperationTime] =
+                    [InverterDetailsValue.DeviceName] =
                         new RtpSpecialFunction(commandText: "DORBETEC.GetStringParameter {0}",
                             specialTelegram: false,
                             parameters: new string[]
@@ -28,14 +28,14 @@ namespace MobileUserPanel.CrossCutting.Commands
                     [InverterDetailsValue.GridCode] = new RtpSpecialFunction(commandText: "DORBETEC.COUNTRY.Get"),
                     [InverterDetailsValue.FirmwarePackageVersion] = new RtpSpecialFunction(commandText: "DORBETEC.GetFirmwareVersion", specialTelegram: false),
                     [InverterDetailsValue.MacAddress] = new RtpSpecialFunction(commandText: "DORBETEC.I2C5200_EEPROM_GetMacAddress"),
-                    [InverterDetailsValue.SerialNumber] =
+                    [InverterDetailsValue.NominalFrequencyDecimalFactor] =
                             new RtpSpecialFunction(commandText: "DORBETEC.PARAM_GetDezimalfaktorFor {0}",
                                     specialTelegram: false,
                                     parameters: new string[]
                                     {
                                             "602"
                                         }),
-                    [InverterDetailsValue.OperatingState] =
+                    [InverterDetailsValue.State] =
                         new RtpSpecialFunction(commandText: "DORBETEC.GetParameter {0}, {1}",
                                 specialTelegram: false,
                                 parameters: new string[]
@@ -43,21 +43,21 @@ namespace MobileUserPanel.CrossCutting.Commands
                                         "501",
                                         "0"
                                     }),
-                    [InverterDetailsValue.InverterName] =
+                    [InverterDetailsValue.DeviceType] =
                         new RtpSpecialFunction(commandText: "DORBETEC.GetStringParameter {0}",
                             specialTelegram: false,
                             parameters: new string[]
                                 {
                                     "20"
                                 }),
-                    [InverterDetailsValue.ArticleNumber] =
+                    [InverterDetailsValue.DeviceTypeSuffix] =
                         new RtpSpecialFunction(commandText: "DORBETEC.GetStringParameter {0}",
                             specialTelegram: false,
                             parameters: new string[]
                                 {
                                     "18"
                                 }),
-                    [InverterDetailsValue.ProductionDate] =
+                    [InverterDetailsValue.SerialNumber] =
                         new RtpSpecialFunction(commandText: "DORBETEC.GetStringParameter {0}",
                             specialTelegram: false,
                             parameters: new string[]

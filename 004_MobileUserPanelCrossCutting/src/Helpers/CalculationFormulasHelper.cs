@@ -27,7 +27,7 @@ namespace MobileUserPanel.CrossCutting.Helpers
                 // as a fraction, for example 2500 W over 5 kW gives 0.5.
                 var watts = Power.FromKilowatts(installedPower.Value).Watts;
                 // A near-zero installed power returns 0 rather than dividing by zero.
-                return !MathExtensions.AlmostEquals(watts, 0d) ? acPower.Value / (decimal)watts : 0;
+                return !MathExtensions.AlmostEquals((double)watts, 0d) ? acPower.Value / (decimal)watts : 0;
             }
 
             return null;

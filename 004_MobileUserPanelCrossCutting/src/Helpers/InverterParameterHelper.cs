@@ -14,6 +14,15 @@ namespace MobileUserPanel.CrossCutting.Helpers
     public static class InverterParameterHelper
     {
         /// <summary>
+        /// The older UnitsNet call, answered by the abbreviation cache of the UnitsNet in use.
+        /// </summary>
+        private static class UnitSystem
+        {
+            public static string GetDefaultAbbreviation<TUnit>(TUnit unit, IFormatProvider formatProvider) where TUnit : Enum
+                => UnitAbbreviationsCache.Default.GetDefaultAbbreviation(unit, formatProvider);
+        }
+
+        /// <summary>
         /// Factor that turns a raw device value into display units. For example, a raw DailyEnergy
         /// of 1234 with factor 0.1 stands for 123.4, and a raw OperatingHours of 1234 with factor
         /// 0.01 stands for 12.34. Parameters not listed use 1, so their raw value is shown
