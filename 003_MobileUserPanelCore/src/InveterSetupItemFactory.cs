@@ -13,9 +13,9 @@ namespace MobileUserPanel.Core
         {
             return menuItemType switch
             {
-                MenuItemType.InverterCommunication => new InverterCommunicationFormViewModel(false),
-                MenuItemType.InverterCountrySettings => new InverterCountrySettingsFormViewModel(false),
-                MenuItemType.InverterDateAndTime => new InverterDateTimeSettingsFormViewModel(false),
+                MenuItemType.CommunicationSettings => new InverterCommunicationFormViewModel(false),
+                MenuItemType.CountrySettings => new InverterCountrySettingsFormViewModel(false),
+                MenuItemType.DateTimeSettings => new InverterDateTimeSettingsFormViewModel(false),
                 _ => null,
             };
         }

@@ -12,22 +12,21 @@ namespace MobileUserPanel.Core.Constants
     public static class InverterSetupConstants
     {
         /// <summary>
-        /// Only the serial RS-485 and RS-232 types are listed here; Ethernet choices come from
-        /// EthernetCommunicationTypes.
+        /// Ethernet and serial RS-485; the Ethernet modes come from EthernetCommunicationTypes.
         /// </summary>
         public static readonly List<InverterSetupCommunicationType> CommunicationTypes =
             new List<InverterSetupCommunicationType>
             {
-                InverterSetupCommunicationType.SerialRs485,
-                InverterSetupCommunicationType.SerialRs232
+                InverterSetupCommunicationType.Ethernet,
+                InverterSetupCommunicationType.RS485
 
             };
 
         public static readonly List<EthernetCommunicationType> EthernetCommunicationTypes =
             new List<EthernetCommunicationType>
             {
-                EthernetCommunicationType.ObtainAutomatically,
-                EthernetCommunicationType.UseTheFollowing
+                EthernetCommunicationType.DHCP,
+                EthernetCommunicationType.Manual
             };
 
         /// <summary>
@@ -80,8 +79,8 @@ namespace MobileUserPanel.Core.Constants
         /// </summary>
         public static readonly List<BaudRateType> BaudRatesTypes = new List<BaudRateType>
         {
-            BaudRateType.Baud57600,
-            BaudRateType.Baud115200
+            BaudRateType.BaudRate57600,
+            BaudRateType.BaudRate115200
         };
     }
 }

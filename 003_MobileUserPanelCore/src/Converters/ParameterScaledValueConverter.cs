@@ -20,7 +20,7 @@ namespace MobileUserPanel.Core.Converters
             {
                 const int defaultDecimals = 1;
                 // Scales the raw value by the parameter's factor with 1 decimal.
-                displayValue = InverterParameterHelper.GetScaledValue(parameter: parameter, scaledValue: valueToFormat.Value * factor, decimals: defaultDecimals);
+                displayValue = InverterParameterHelper.GetScaledValue(parameter: parameter, value: valueToFormat.Value * factor, scaleLevel: defaultDecimals);
                 // A non-positive scaled result falls back to the raw unscaled value, so scaled
                 // zero or negative numbers are never shown.
                 if (displayValue <= 0) displayValue = valueToFormat.Value;

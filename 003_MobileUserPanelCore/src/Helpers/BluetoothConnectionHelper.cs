@@ -1,7 +1,6 @@
 using Acr.UserDialogs;
 using MobileUserPanel.Core.Resources;
 using MobileUserPanel.Core.ViewModels;
-using MobileUserPanel.Core.Views.Startup;
 using Plugin.BLE.Abstractions;
 using Plugin.BLE.Abstractions.Contracts;
 using System;

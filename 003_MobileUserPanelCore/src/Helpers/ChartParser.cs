@@ -87,7 +87,7 @@ namespace MobileUserPanel.Core.Helpers
 
         public static RtpSpecialFunction ReturnRtpSpecialFunctionForCurrentParameter(string startDate, string endDate, ushort id, byte index)
         {
-            return new RtpSpecialFunction("DORBETEC.DATLOG_GetData", execute: true,
+            return new RtpSpecialFunction("DORBETEC.DATLOG_GetData", specialTelegram: true,
                                             startDate, endDate,
                                             ShiftValue(id, index),
                                             Settings.RequestChartDataPointsInSeconds.ToString());

@@ -31,11 +31,11 @@ namespace MobileUserPanel.Core.Helpers
                     UserDialogs.Instance.Alert(Messages.InverterFailureError.Replace("[DeviceName]", deviceName)
                         + Messages.TryAgain, Messages.CommunicationError, null);
                     return false;
-                case CommandStatus.BlockedStartupUpdate:
+                case CommandStatus.BluetoothStartUpdateFailure:
                     UserDialogs.Instance.Alert(Messages.InverterBluetoothStartUpdateError.Replace("[DeviceName]", deviceName)
                         + Messages.TryAgain, Messages.CommunicationError, null);
                     return false;
-                case CommandStatus.ExceptionWrite:
+                case CommandStatus.BluetoothWriteException:
                     UserDialogs.Instance.Alert(Messages.InverterBluetoothWriteException.Replace("[DeviceName]", deviceName)
                         + Messages.TryAgain, Messages.CommunicationError, null);
                     return false;

@@ -7,8 +7,7 @@ using MobileUserPanel.CrossCutting.Enums;
 
 namespace MobileUserPanel.Core.Helpers
 {
-    [GeneratedCode("CodeGeneration.GeneratedCode.InverterErrorHelper.tt", "1")]
-    public static class InverterErrorHelper
+    public static partial class InverterErrorHelper
     {
         /// <summary>
         /// parse the string to list of DeviceError
@@ -72,12 +71,12 @@ namespace MobileUserPanel.Core.Helpers
         private static ErrorType GetErrorType(bool bit1, bool bit2)
         {
             return bit1 && bit2
-                ? ErrorType.FaultAndWarning
+                ? ErrorType.TempFailure
                 : bit1 && !bit2
-                    ? ErrorType.Fault
+                    ? ErrorType.Hint
                     : !bit1 && bit2
-                        ? ErrorType.Warning
-                        : ErrorType.Information;
+                        ? ErrorType.FatalError
+                        : ErrorType.Unknown;
         }
         /// <summary>
 		/// Tries to parse an Int32 value

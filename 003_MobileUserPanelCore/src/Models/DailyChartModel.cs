@@ -30,27 +30,27 @@ namespace MobileUserPanel.Core.Models
                 {
                     case InverterParameter.AcPower:
                         return DailyChart.AcPower;
-                    case InverterParameter.AcPhaseVoltageL1:
+                    case InverterParameter.AcVoltageL1:
                         return DailyChart.AcPhaseVoltageL1;
-                    case InverterParameter.AcPhaseVoltageL2:
+                    case InverterParameter.AcVoltageL2:
                         return DailyChart.AcPhaseVoltageL2;
-                    case InverterParameter.AcPhaseVoltageL3:
+                    case InverterParameter.AcVoltageL3:
                         return DailyChart.AcPhaseVoltageL3;
                     case InverterParameter.DcVoltage:
                         return DailyChart.DcVoltage;
-                    case InverterParameter.AcCurrent:
+                    case InverterParameter.AcCurrentL1:
                         return DailyChart.AcCurrent;
                     case InverterParameter.DcCurrent:
                         return DailyChart.DcCurrent;
                     case InverterParameter.DailyEnergy:
                         return DailyChart.DailyEnergy;
-                    case InverterParameter.Temperature1:
+                    case InverterParameter.HeatsinkTemp:
                         return DailyChart.Temperature1;
-                    case InverterParameter.Temperature2:
+                    case InverterParameter.InternalAcTemp:
                         return DailyChart.Temperature2;
-                    case InverterParameter.Temperature3:
+                    case InverterParameter.InternalLt1Temp:
                         return DailyChart.Temperature3;
-                    case InverterParameter.Temperature4:
+                    case InverterParameter.InternalLt2Temp:
                         return DailyChart.Temperature4;
                     default:
                         return string.Empty;

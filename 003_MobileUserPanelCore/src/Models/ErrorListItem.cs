@@ -98,9 +98,9 @@ namespace MobileUserPanel.Core.Models
                 // unknown-error colour.
                 switch (ErrorType)
                 {
-                    case ErrorType.Error:
+                    case ErrorType.FatalError:
                         return Colors.ErrorColor;
-                    case ErrorType.Warning:
+                    case ErrorType.Hint:
                         return Colors.HintColor;
                     case ErrorType.TempFailure:
                         return Colors.TempFailureColor;

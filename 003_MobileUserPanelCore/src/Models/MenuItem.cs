@@ -98,22 +98,22 @@ namespace MobileUserPanel.Core.Models
                         MenuItemType = MenuItemType.CustomCommands;
                         break;
                     }
-                case MenuItemType.Temp_History:
+                case MenuItemType.TempHistory:
                     {
                         ImageSource = "ic_history.png";
                         ItemText = Resources.MenuItems.Temp_History;
                         ViewModel = typeof(DailyChartViewModel);
-                        MenuItemType = MenuItemType.Temp_History;
+                        MenuItemType = MenuItemType.TempHistory;
                         break;
                     }
                 // This entry has no icon; the empty string is kept instead of null so bindings
                 // receive a string.
-                case MenuItemType.Temp_OperationsWithFiles:
+                case MenuItemType.TempOperationsWithFiles:
                     {
                         ImageSource = string.Empty;
                         ItemText = Resources.MenuItems.Temp_OperationsWithFiles;
                         ViewModel = typeof(FileOperationsViewModel);
-                        MenuItemType = MenuItemType.Temp_OperationsWithFiles;
+                        MenuItemType = MenuItemType.TempOperationsWithFiles;
                         break;
                     }
                 // Settings, Logs and About take their captions from the footer resource group, so
@@ -169,12 +169,12 @@ namespace MobileUserPanel.Core.Models
                         MenuItemType = MenuItemType.ImportSettings;
                         break;
                     }
-                case MenuItemType.ExportDeviceSettings:
+                case MenuItemType.ExportSettings:
                     {
                         ImageSource = "ic_export.png";
                         ItemText = Resources.MenuItemsInverterConfigurationSection.ExportSettings;
                         ViewModel = typeof(ExportSettingsViewModel);
-                        MenuItemType = MenuItemType.ExportDeviceSettings;
+                        MenuItemType = MenuItemType.ExportSettings;
                         break;
                     }
                 // CommunicationSettings and DateTimeSettings share InverterSetupItemViewModel;

@@ -5,7 +5,6 @@ namespace MobileUserPanel.Core.ViewModels
     using global::MobileUserPanel.Core.Resources;
     using global::MobileUserPanel.Core.Services;
     using global::MobileUserPanel.Communication.Interfaces;
-    using global::MobileUserPanel.Communication.DataMapper;
     using MvvmCross.ViewModels;
 
     /// <summary>

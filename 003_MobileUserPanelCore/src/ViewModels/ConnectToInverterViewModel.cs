@@ -17,8 +17,8 @@ namespace MobileUserPanel.Core.ViewModels
         {
             // Both menus are built for the main page, and the title is set to the home title, so
             // this page acts as the home screen.
-            this.menuItemsViewModel = new MenuItemsViewModel(ContentPage.MainPage);
-            this.menuItemsFooterViewModel = new MenuItemsFooterViewModel(ContentPage.MainPage);
+            this.menuItemsViewModel = new MenuItemsViewModel(ContentPage.ConnectToInverterPage);
+            this.menuItemsFooterViewModel = new MenuItemsFooterViewModel(ContentPage.ConnectToInverterPage);
             this.PageTitle = PageTitles.Home;
         }
 

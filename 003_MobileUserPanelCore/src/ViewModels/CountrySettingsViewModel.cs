@@ -22,7 +22,7 @@ namespace MobileUserPanel.Core.ViewModels
         /// </summary>
         public CountrySettingsViewModel()
         {
-            this.CountrySettingsViewVm = new InverterSetupItemViewModel(MenuItemType.Country);
+            this.CountrySettingsViewVm = new InverterSetupItemViewModel(MenuItemType.CountrySettings);
         }
         #endregion
 

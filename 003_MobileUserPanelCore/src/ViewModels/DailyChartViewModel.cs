@@ -125,65 +125,65 @@ namespace MobileUserPanel.Core.ViewModels
                 byte commandIndex = 0;
                 switch (parameterType)
                 {
-                    case InverterParameter.Power:
+                    case InverterParameter.AcPower:
                         commandAddress = 1106;
                         commandIndex = 0;
-                        keyForCache = CacheProvider.GetKey("ACPower", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("ACPower", sDate, ChartType.Daily);
                         break;
                     case InverterParameter.AcVoltageL1:
                         commandAddress = 1123;
                         commandIndex = 1;
-                        keyForCache = CacheProvider.GetKey("AcVoltageL1", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("AcVoltageL1", sDate, ChartType.Daily);
                         break;
                     case InverterParameter.AcVoltageL2:
                         commandAddress = 1123;
                         commandIndex = 2;
-                        keyForCache = CacheProvider.GetKey("AcVoltageL2", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("AcVoltageL2", sDate, ChartType.Daily);
                         break;
                     case InverterParameter.AcVoltageL3:
                         commandAddress = 1123;
                         commandIndex = 3;
-                        keyForCache = CacheProvider.GetKey("AcVoltageL3", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("AcVoltageL3", sDate, ChartType.Daily);
                         break;
                     case InverterParameter.DcVoltage:
                         commandAddress = 1104;
                         commandIndex = 0;
-                        keyForCache = CacheProvider.GetKey("DcVoltage", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("DcVoltage", sDate, ChartType.Daily);
                         break;
                     case InverterParameter.AcCurrentL1:
                         commandAddress = 1124;
                         commandIndex = 1;
-                        keyForCache = CacheProvider.GetKey("AcCurrentL1", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("AcCurrentL1", sDate, ChartType.Daily);
                         break;
                     case InverterParameter.DcCurrent:
                         commandAddress = 1105;
                         commandIndex = 0;
-                        keyForCache = CacheProvider.GetKey("DcCurrent", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("DcCurrent", sDate, ChartType.Daily);
                         break;
                     case InverterParameter.TotalEnergy:
                         commandAddress = 1150;
                         commandIndex = 0;
-                        keyForCache = CacheProvider.GetKey("DailyEnergy", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("DailyEnergy", sDate, ChartType.Daily);
                         break;
-                    case InverterParameter.Temperature1:
+                    case InverterParameter.HeatsinkTemp:
                         commandAddress = 700;
                         commandIndex = 0;
-                        keyForCache = CacheProvider.GetKey("Temperature1", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("Temperature1", sDate, ChartType.Daily);
                         break;
-                    case InverterParameter.Temperature2:
+                    case InverterParameter.InternalAcTemp:
                         commandAddress = 700;
                         commandIndex = 1;
-                        keyForCache = CacheProvider.GetKey("Temperature2", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("Temperature2", sDate, ChartType.Daily);
                         break;
-                    case InverterParameter.Temperature3:
+                    case InverterParameter.InternalLt1Temp:
                         commandAddress = 700;
                         commandIndex = 2;
-                        keyForCache = CacheProvider.GetKey("Temperature3", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("Temperature3", sDate, ChartType.Daily);
                         break;
-                    case InverterParameter.Temperature4:
+                    case InverterParameter.InternalLt2Temp:
                         commandAddress = 700;
                         commandIndex = 3;
-                        keyForCache = CacheProvider.GetKey("Temperature4", sDate, ChartType.DailyChart);
+                        keyForCache = CacheProvider.GetKey("Temperature4", sDate, ChartType.Daily);
                         break;
                 }
 
@@ -191,7 +191,7 @@ namespace MobileUserPanel.Core.ViewModels
                 // through CallbackFunction. The cache key includes the day's start in sDate.
                 backgroundService.AddCommandToQueue(new InverterCommand(ChartParser.ReturnRtpSpecialFunctionForCurrentParameter(
                         startDate, endDate, commandAddress, commandIndex), CallbackFunction, false,
-                    CommandType.ReadByAddress, keyForCache));
+                    CommandType.LongRunningCommand, keyForCache));
             }
             catch (Exception e)
             {
@@ -216,7 +216,7 @@ namespace MobileUserPanel.Core.ViewModels
             // with energy opposed to the right.
             dailyChartModels = new List<DailyChartModel>
             {
-                new DailyChartModel() {IsVisibleYAxis = true,IsVisibleSplineSeries = true, Type = InverterParameter.Power},
+                new DailyChartModel() {IsVisibleYAxis = true,IsVisibleSplineSeries = true, Type = InverterParameter.AcPower},
                 new DailyChartModel() {Type = InverterParameter.AcVoltageL1},
                 new DailyChartModel() {Type = InverterParameter.AcVoltageL2},
                 new DailyChartModel() {Type = InverterParameter.AcVoltageL3},
@@ -224,10 +224,10 @@ namespace MobileUserPanel.Core.ViewModels
                 new DailyChartModel() {Type = InverterParameter.DcVoltage},
                 new DailyChartModel() {Type = InverterParameter.DcCurrent},
                 new DailyChartModel() {IsVisibleYAxis = true,IsVisibleSplineSeries = true,IsOpposedPositionYAxis = true, Type = InverterParameter.TotalEnergy},
-                new DailyChartModel() {Type = InverterParameter.Temperature1},
-                new DailyChartModel() {Type = InverterParameter.Temperature2},
-                new DailyChartModel() {Type = InverterParameter.Temperature3},
-                new DailyChartModel() {Type = InverterParameter.Temperature4},
+                new DailyChartModel() {Type = InverterParameter.HeatsinkTemp},
+                new DailyChartModel() {Type = InverterParameter.InternalAcTemp},
+                new DailyChartModel() {Type = InverterParameter.InternalLt1Temp},
+                new DailyChartModel() {Type = InverterParameter.InternalLt2Temp},
             };
 
             // Series are grouped by unit onto shared axes. Temperature, voltage and current axes
@@ -240,7 +240,7 @@ namespace MobileUserPanel.Core.ViewModels
                 ShowMajorGridLines = false,
                 LabelStyle = new ChartAxisLabelStyle
                 {
-                    LabelFormat = dailyChartModels.Where(x => x.Type == InverterParameter.Temperature1).Select(x => x.LabelFormat).SingleOrDefault(),
+                    LabelFormat = dailyChartModels.Where(x => x.Type == InverterParameter.HeatsinkTemp).Select(x => x.LabelFormat).SingleOrDefault(),
                 }
             };
 
@@ -273,7 +273,7 @@ namespace MobileUserPanel.Core.ViewModels
                 ShowMajorGridLines = false,
                 LabelStyle = new ChartAxisLabelStyle
                 {
-                    LabelFormat = dailyChartModels.Where(x => x.Type == InverterParameter.Power).Select(x => x.LabelFormat).SingleOrDefault(),
+                    LabelFormat = dailyChartModels.Where(x => x.Type == InverterParameter.AcPower).Select(x => x.LabelFormat).SingleOrDefault(),
                 }
             };
 
@@ -308,7 +308,7 @@ namespace MobileUserPanel.Core.ViewModels
 
                 switch (dailyChartModel.Type)
                 {
-                    case InverterParameter.Power:
+                    case InverterParameter.AcPower:
                         {
                             splineSeries.YAxis = powerYAxis;
                             break;
@@ -332,10 +332,10 @@ namespace MobileUserPanel.Core.ViewModels
                             splineSeries.YAxis = totalEnergyYAxis;
                             break;
                         }
-                    case InverterParameter.Temperature1:
-                    case InverterParameter.Temperature2:
-                    case InverterParameter.Temperature3:
-                    case InverterParameter.Temperature4:
+                    case InverterParameter.HeatsinkTemp:
+                    case InverterParameter.InternalAcTemp:
+                    case InverterParameter.InternalLt1Temp:
+                    case InverterParameter.InternalLt2Temp:
                         {
                             splineSeries.YAxis = tempYAxis;
                             break;
@@ -370,7 +370,7 @@ namespace MobileUserPanel.Core.ViewModels
             {
                 case CommandStatus.Success:
                     return true;
-                case CommandStatus.Fail:
+                case CommandStatus.Failure:
                     backgroundService?.StopProcessing();
                     UserDialogs.Instance.HideLoading();
                     UserDialogs.Instance.Alert(DailyChart.CannotLoadData);
@@ -481,7 +481,7 @@ namespace MobileUserPanel.Core.ViewModels
                 // in GetValues, or a reply lands on the wrong series or on none.
                 if (commandParameters.Contains(ChartParser.ShiftValue(1106, 0)))
                 {
-                    ChartParser.InverterParameter = InverterParameter.Power;
+                    ChartParser.InverterParameter = InverterParameter.AcPower;
                 }
                 if (commandParameters.Contains(ChartParser.ShiftValue(1123, 1)))
                 {
@@ -513,19 +513,19 @@ namespace MobileUserPanel.Core.ViewModels
                 }
                 if (commandParameters.Contains(ChartParser.ShiftValue(700, 0)))
                 {
-                    ChartParser.InverterParameter = InverterParameter.Temperature1;
+                    ChartParser.InverterParameter = InverterParameter.HeatsinkTemp;
                 }
                 if (commandParameters.Contains(ChartParser.ShiftValue(700, 1)))
                 {
-                    ChartParser.InverterParameter = InverterParameter.Temperature2;
+                    ChartParser.InverterParameter = InverterParameter.InternalAcTemp;
                 }
                 if (commandParameters.Contains(ChartParser.ShiftValue(700, 2)))
                 {
-                    ChartParser.InverterParameter = InverterParameter.Temperature3;
+                    ChartParser.InverterParameter = InverterParameter.InternalLt1Temp;
                 }
                 if (commandParameters.Contains(ChartParser.ShiftValue(700, 3)))
                 {
-                    ChartParser.InverterParameter = InverterParameter.Temperature4;
+                    ChartParser.InverterParameter = InverterParameter.InternalLt2Temp;
                 }
             }
 

@@ -158,7 +158,7 @@ namespace MobileUserPanel.Core.ViewModels
                 // In feeding state the text comes from a periodic inverter read instead of a fixed
                 // string, so no status text is set here.
                 case 4:
-                    backgroundService.AddCommandToQueue(new InverterCommand(DashboardSpecialFunctions.InverterStatusForFeedingStateCommand, SetInverterStatusForFeedingState, isPeriodic: true));
+                    backgroundService.AddCommandToQueue(new InverterCommand(DashboardSpecialFunctions.InverterStatusForFeedingStateCommand, SetInverterStatusForFeedingState, refreshCommand: true));
                     break;
             }
         }
@@ -179,8 +179,8 @@ namespace MobileUserPanel.Core.ViewModels
                 // The name is read once, while power, nominal power and the telegram are queued to
                 // repeat.
                 backgroundService.AddCommandToQueue(new InverterCommand(DashboardSpecialFunctions.InverterNameCommand, SetInverterName, null, null, "DeviceName"));
-                backgroundService.AddCommandToQueue(new InverterCommand(DashboardSpecialFunctions.NominalPowerCommand, SetNominalPower, isPeriodic: true));
-                backgroundService.AddCommandToQueue(new InverterCommand(DashboardSpecialFunctions.AcPowerCommand, SetAcPower, isPeriodic: true));
+                backgroundService.AddCommandToQueue(new InverterCommand(DashboardSpecialFunctions.NominalPowerCommand, SetNominalPower, refreshCommand: true));
+                backgroundService.AddCommandToQueue(new InverterCommand(DashboardSpecialFunctions.AcPowerCommand, SetAcPower, refreshCommand: true));
                 backgroundService.AddCommandToQueue(new InverterCommand(specialTelegram, SetDashboardModel, true));
             }
             catch (Exception ex)

@@ -13,14 +13,14 @@ namespace MobileUserPanel.Core.ViewModels
         public DashboardViewModel() : base()
         {
             menuItemsInverterConfigurationSectionViewModel = new MenuItemsInverterConfigurationSectionViewModel();
-            menuItemsViewModel = new MenuItemsViewModel(ContentPage.Dashboard);
-            menuItemsFooterViewModel = new MenuItemsFooterViewModel(ContentPage.Dashboard);
+            menuItemsViewModel = new MenuItemsViewModel(ContentPage.DashboardPage);
+            menuItemsFooterViewModel = new MenuItemsFooterViewModel(ContentPage.DashboardPage);
             SetPageDefaultTitle();
         }
 
         private void SetPageDefaultTitle()
         {
-            if (Settings.CurrentInverterState == (int)InverterState.Wizard)
+            if (Settings.CurrentInverterState == (int)InverterState.NoCountry)
             {
                 PageTitle = Resources.PageTitles.InverterSetup;
             }

@@ -39,7 +39,7 @@ namespace MobileUserPanel.Core.ViewModels
         {
             // Queued as periodic, so the state is re-read on each refresh and the view follows
             // state changes.
-            backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.InverterState], SetInverterState, true));
+            backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.State], SetInverterState, true));
         }
 
         public void SetInverterState(CommandResult result)
@@ -81,30 +81,30 @@ namespace MobileUserPanel.Core.ViewModels
             switch (inverterCurrentState)
             {
                 case (int)InverterState.Initializing:
-                case (int)InverterState.Searching:
-                case (int)InverterState.FeedingIn:
-                case (int)InverterState.WaitingForRead:
-                case (int)InverterState.Test:
+                case (int)InverterState.Checking:
+                case (int)InverterState.Feeding:
+                case (int)InverterState.Activating:
+                case (int)InverterState.StopPage:
                 case (int)InverterState.ShuttingDown:
                     ViewToLoad = new DashboardContentView
                     {
                         ViewModel = new DashboardContentViewModel(inverterCurrentState)
                     };
                     break;
-                case (int)InverterState.Fault:
-                case (int)InverterState.NoConnsumption:
+                case (int)InverterState.Failure:
+                case (int)InverterState.TransientFailure:
                     ViewToLoad = new ErrorStateView
                     {
                         ViewModel = new ErrorStateViewModel()
                     };
                     break;
-                case (int)InverterState.UpdateMode:
+                case (int)InverterState.Updating:
                     ViewToLoad = new UpdateFirmwareStateView
                     {
                         ViewModel = new UpdateFirmwareStateViewModel()
                     };
                     break;
-                case (int)InverterState.Wizard:
+                case (int)InverterState.NoCountry:
                     ViewToLoad = new InverterSetupView
                     {
                         ViewModel = new InverterSetupViewModel()

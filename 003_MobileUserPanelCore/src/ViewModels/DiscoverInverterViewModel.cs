@@ -212,20 +212,9 @@ namespace MobileUserPanel.Core.ViewModels
 
                 if (result)
                 {
-                    // The inverter type is taken from the text after the first underscore of the
-                    // enum name.
-                    if (ApplicationHelper.Connection.DeviceName.Contains("DorbetecMono"))
-                    {
-                        InverterTypeDetailsViewModel.InverterType = InverterType.DorbetecMono.ToString().Split('_')[1];
-                    }
-                    else
-                    {
-                        InverterTypeDetailsViewModel.InverterType = InverterType.DorbetecPV100_PV2.ToString().Split('_')[1];
-                    }
-
                     // Navigates only after the communication service has started; otherwise it
                     // shows the same error as a failed connect.
-                    if(CommunicationService.Instance.StartConnection())
+                    if(this.RegisterConnectionAndService())
                     {
                         await this.Connect();
                     }
@@ -272,11 +261,12 @@ namespace MobileUserPanel.Core.ViewModels
             this.ScanForDevices();
         }
 
-        private void RegisterConnectionAndService()
+        private bool RegisterConnectionAndService()
         {
             Mvx.RegisterSingleton(this.connection);
 
             Mvx.ConstructAndRegisterSingleton<ICommunicationService, BackgroundService>();
+            return Mvx.TryResolve(out ICommunicationService _);
         }
 
         private async void ScanForDevices()

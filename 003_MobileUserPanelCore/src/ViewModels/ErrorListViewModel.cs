@@ -137,11 +137,11 @@ namespace MobileUserPanel.Core.ViewModels
                     IsBusy = true;
                     if (runningNumber == 0)
                     {
-                        await backgroundService.ProcessDirectCommand(new InverterCommand(new RtpSpecialFunction("DORBETEC.ERROR_GetErrors", false), SetErrorListItems, false, CommandType.Direct));
+                        await backgroundService.ProcessDirectCommand(new InverterCommand(new RtpSpecialFunction("DORBETEC.ERROR_GetErrors", false), SetErrorListItems, false, CommandType.LongRunningCommand));
                         return;
                     }
 
-                    await backgroundService.ProcessDirectCommand(new InverterCommand(new RtpSpecialFunction("DORBETEC.ERROR_GetErrors {0}, {1}", false, runningNumber.ToString(), IncrementNumberOfErrors.ToString()), SetErrorListItems, false, CommandType.Direct));
+                    await backgroundService.ProcessDirectCommand(new InverterCommand(new RtpSpecialFunction("DORBETEC.ERROR_GetErrors {0}, {1}", false, runningNumber.ToString(), IncrementNumberOfErrors.ToString()), SetErrorListItems, false, CommandType.LongRunningCommand));
                 }
             }
             catch (Exception ex)
@@ -273,17 +273,17 @@ namespace MobileUserPanel.Core.ViewModels
 
             if (!ShowErrorCode)
             {
-                FilteredErrorListItems = new ObservableCollection<ErrorListItem>(FilteredErrorListItems.Where(listItem => listItem.ErrorType != ErrorType.Failure));
+                FilteredErrorListItems = new ObservableCollection<ErrorListItem>(FilteredErrorListItems.Where(listItem => listItem.ErrorType != ErrorType.FatalError));
             }
 
             if (!ShowTempFailureErrorCode)
             {
-                FilteredErrorListItems = new ObservableCollection<ErrorListItem>(FilteredErrorListItems.Where(listItem => listItem.ErrorType != ErrorType.TemporaryFailure));
+                FilteredErrorListItems = new ObservableCollection<ErrorListItem>(FilteredErrorListItems.Where(listItem => listItem.ErrorType != ErrorType.TempFailure));
             }
 
             if (!ShowHintErrorCode)
             {
-                FilteredErrorListItems = new ObservableCollection<ErrorListItem>(FilteredErrorListItems.Where(listItem => listItem.ErrorType != ErrorType.Information));
+                FilteredErrorListItems = new ObservableCollection<ErrorListItem>(FilteredErrorListItems.Where(listItem => listItem.ErrorType != ErrorType.Hint));
             }
 
             if (!string.IsNullOrEmpty(wordToSearch))

@@ -212,7 +212,7 @@ namespace MobileUserPanel.Core.ViewModels
         private void InverterResetTimeoutTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             // Runs on a timer thread, not the UI thread.
-            backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.InverterState], OnInverterStateRetrieved));
+            backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.State], OnInverterStateRetrieved));
         }
 
         private void OnActivatingInverterSettingsReset(CommandResult commandResult)
@@ -245,9 +245,9 @@ namespace MobileUserPanel.Core.ViewModels
                 return;
             }
 
-            if (resultValue != null && resultValue == (int)InverterStateValue.WaitingCountryCode)
+            if (resultValue != null && resultValue == (int)InverterState.NoCountry)
             {
-                Settings.CurrentInverterState = (int)InverterStateValue.WaitingCountryCode;
+                Settings.CurrentInverterState = (int)InverterState.NoCountry;
                 // Navigation must happen on the main thread because this callback comes from the
                 // command queue.
                 InvokeOnMainThread(async () =>
@@ -323,7 +323,7 @@ namespace MobileUserPanel.Core.ViewModels
             
             // ProcessDirectCommand goes straight to the inverter rather than through the queue.
             // IsBusy and IsEnabled are restored only in SetParameter.
-            await backgroundService.ProcessDirectCommand(new InverterCommand(new RtpSpecialFunction(Parameter), SetParameter, false, CommandType.Direct));
+            await backgroundService.ProcessDirectCommand(new InverterCommand(new RtpSpecialFunction(Parameter), SetParameter, false, CommandType.LongRunningCommand));
         }
 
         private void SetParameter(CommandResult commandResult)

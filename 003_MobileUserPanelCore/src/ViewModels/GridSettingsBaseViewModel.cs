@@ -195,11 +195,11 @@ namespace MobileUserPanel.Core.ViewModels
                 {
                     // An empty reply resets the page level to NotRequired even when an earlier
                     // reply raised it, so the result can depend on reply order.
-                    this.PagePasswordLevel = SRPasswordLevel.NotRequired;
+                    this.PagePasswordLevel = SRPasswordLevel.CannotRetrieve;
                 }
                 else
                 {
-                    SRPasswordLevel passwordLevel = PasswordLevelsHelper.GetPasswordFromXmlData(result, PasswordLevelConstants.PasswordLevelXmlPath);
+                    SRPasswordLevel passwordLevel = PasswordLevelsHelper.GetPasswordFromXmlData(result, CrossCutting.Constants.GlobalConfig.XPath);
 
                     if (this.PagePasswordLevel <= passwordLevel)
                     {

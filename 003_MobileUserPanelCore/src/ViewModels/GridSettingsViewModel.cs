@@ -121,7 +121,7 @@ namespace MobileUserPanel.Core.ViewModels
             this.backgroundService.AddCommandToQueue(
                 new InverterCommand(
                     SelectedCountrySpecialFunctions.GetSelectedCountryFRTTypeCommand, this.GetSelectedCountryFRTTypeCommand,
-                    false, MobileUserPanel.CrossCutting.Enums.CommandType.SpecialFunction));
+                    false, MobileUserPanel.CrossCutting.Enums.CommandType.ShortRunningCommand));
         }
 
         private void DetectMonitoringFunctions()
@@ -129,7 +129,7 @@ namespace MobileUserPanel.Core.ViewModels
             this.backgroundService.AddCommandToQueue(
                 new InverterCommand(
                     SupportedFeaturesSpecialFunctions.GetSupportedFeaturesCommand, this.OnSupportedFeaturesResponseReceived,
-                    false, CrossCutting.Enums.CommandType.SpecialFunction));
+                    false, CrossCutting.Enums.CommandType.ShortRunningCommand));
         }
 
         private void GetSelectedCountryFRTTypeCommand(CommandResult commandResult)

@@ -150,7 +150,7 @@ namespace MobileUserPanel.Core.ViewModels
                             // once a new connection is made.
                             this.cacheProvider.Clear();
                             DorbetecTransportProtocol.DorbetecTransportProtocol rtp = new DorbetecTransportProtocol.DorbetecTransportProtocol(this.connection);
-                            var settingCommand = new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[CrossCutting.Enums.InverterDetailsValue.InverterState]);
+                            var settingCommand = new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[CrossCutting.Enums.InverterDetailsValue.State], null);
                             rtp.CancelTaskRequested = false;
                             var result = await rtp.SendCommand(settingCommand.SpecialFunction.Command, settingCommand.CommandType);
                             if (HandleCommandStatusHelper.IsCommandExecutedSuccessfully(result.ProcessCommandStatus, e.Device?.Name))

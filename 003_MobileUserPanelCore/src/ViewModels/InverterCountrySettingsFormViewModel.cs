@@ -194,7 +194,7 @@ namespace MobileUserPanel.Core.ViewModels
 
         private void GetInverterState()
         {
-            backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.InverterState],
+            backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.State],
                                                                        SetInverterState));
         }
 
@@ -539,7 +539,7 @@ namespace MobileUserPanel.Core.ViewModels
             InitializeAndStartInverterRestartTimeoutTimer();
 
             // No callback is given. Completion is judged only by the restart timer.
-            backgroundService.AddCommandToQueue(new InverterCommand(new RtpSpecialFunction(specialFunction)));
+            backgroundService.AddCommandToQueue(new InverterCommand(new RtpSpecialFunction(specialFunction), null));
         }
 
         private void SaveCurrentPassword()

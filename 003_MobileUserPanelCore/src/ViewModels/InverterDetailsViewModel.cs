@@ -164,13 +164,13 @@ namespace MobileUserPanel.Core.ViewModels
                 // Queue order matters: the suffix must be stored before the device type result is
                 // joined with it, and the decimal factor must arrive before the special telegram
                 // is evaluated.
-                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.InverterName], this.SetInverterName, responseType: "DeviceName"));
-                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.DeviceTypeSuffix], this.SetDeviceTypeSuffix, responseType: "DeviceTypeSuffix"));
-                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.DeviceTypeNotConverted], this.SetDeviceType, responseType: "DeviceType"));
-                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.DeviceSerialNumber], this.SetSerialNumber));
-                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.DeviceFirmwarePackageVersion], this.SetFirmwarePackageVersion));
-                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.MacAddress], this.SetMacAddress, responseType: "MacAddress"));
-                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.CountrySettings], this.SetCountrySetting));
+                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.DeviceName], this.SetInverterName, key: "DeviceName"));
+                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.DeviceTypeSuffix], this.SetDeviceTypeSuffix, key: "DeviceTypeSuffix"));
+                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.DeviceType], this.SetDeviceType, key: "DeviceType"));
+                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.SerialNumber], this.SetSerialNumber));
+                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.FirmwarePackageVersion], this.SetFirmwarePackageVersion));
+                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.MacAddress], this.SetMacAddress, key: "MacAddress"));
+                this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.GridCode], this.SetCountrySetting));
                 this.backgroundService.AddCommandToQueue(new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[InverterDetailsValue.NominalFrequencyDecimalFactor], this.SetNominalFrequencyDecimalFactor));
                 // Queued last so that the frequency and voltage are computed from a factor already
                 // stored.

@@ -149,14 +149,14 @@ namespace MobileUserPanel.Core.ViewModels
 
         private void GetInverterSerialNumber()
         {
-            var command = new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[CrossCutting.Enums.InverterDetailsValue.DeviceSerialNumber], this.OnSerialNumberRetrieved);
+            var command = new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[CrossCutting.Enums.InverterDetailsValue.SerialNumber], this.OnSerialNumberRetrieved);
 
             this.backgroundService.AddCommandToQueue(command);
         }
 
         private void GetInverterType()
         {
-            var command = new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[CrossCutting.Enums.InverterDetailsValue.InverterName], this.OnInverterTypeRetrieved);
+            var command = new InverterCommand(InverterDetailsSpecialFunctions.InverterDetailsCommands[CrossCutting.Enums.InverterDetailsValue.DeviceType], this.OnInverterTypeRetrieved);
 
             this.backgroundService.AddCommandToQueue(command);
         }

@@ -121,11 +121,11 @@ namespace MobileUserPanel.Core.ViewModels
                 // value decides which menu supplies the first view.
                 switch (this.menuType)
                 {
-                    case MenuType.UserPanelMenu:
+                    case MenuType.FooterMenu:
                         return this.MenuItemsFooterViewModel?.SelectedView;
-                    case MenuType.InverterMenu:
+                    case MenuType.SectionMenu:
                         return this.MenuItemsInverterConfigurationSectionViewModel?.SelectedView;
-                    case MenuType.HomeMenu:
+                    case MenuType.MainMenu:
                         return this.MenuItemsViewModel?.SelectedView;
                     default:
                         return this.MenuItemsViewModel?.SelectedView;

@@ -100,10 +100,10 @@ namespace MobileUserPanel.Core.ViewModels
                     // leaves the view null.
                     switch (this.CurrentPage)
                     {
-                        case ContentPage.OtherThanDashboard:
+                        case ContentPage.ConnectToInverterPage:
                             this.view = new Views.HomeView { ViewModel = new HomeViewModel(this.mvxNavigationService, this.bluetoothLe, this.adapter) };
                             break;
-                        case ContentPage.Dashboard:
+                        case ContentPage.DashboardPage:
                             this.view = new Views.DecideDashboardContentByStateView { ViewModel = new DecideDashboardContentByStateViewModel() };
                             break;
                     }

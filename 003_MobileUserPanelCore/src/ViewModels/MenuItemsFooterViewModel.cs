@@ -31,7 +31,7 @@ namespace MobileUserPanel.Core.ViewModels
         {
             // On the dashboard the footer adds custom commands; on other pages only settings is
             // shown.
-            if (this.CurrentPage == ContentPage.Dashboard)
+            if (this.CurrentPage == ContentPage.DashboardPage)
             {
                 return new ObservableCollection<MobileUserPanel.Core.Models.MenuItem>
                 {
@@ -81,7 +81,7 @@ namespace MobileUserPanel.Core.ViewModels
                             break;
                     }
 
-                    this.RaiseSelectedItemChanged(MenuType.UserPanelMenu, this.SelectedView, this.pageTitle);
+                    this.RaiseSelectedItemChanged(MenuType.FooterMenu, this.SelectedView, this.pageTitle);
                 }
 
                 // Clearing the selection re-enters this handler with a null item, which does

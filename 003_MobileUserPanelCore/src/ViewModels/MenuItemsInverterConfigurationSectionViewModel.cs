@@ -33,7 +33,7 @@ namespace MobileUserPanel.Core.ViewModels
             get
             {
                 // Any state except NoInverterDetected shows the configuration section.
-                if (!((InverterStates)Settings.CurrentInverterState == InverterStates.NoInverterDetected))
+                if (!((InverterState)Settings.CurrentInverterState == InverterState.NoCountry))
                 {
                     return true;
                 }
@@ -53,7 +53,7 @@ namespace MobileUserPanel.Core.ViewModels
             return new ObservableCollection<MenuItem>
             {
                 new MenuItem(MenuItemType.GridSettings),
-                new MenuItem(MenuItemType.CommnunicationSettings),
+                new MenuItem(MenuItemType.CommunicationSettings),
                 new MenuItem(MenuItemType.DateTimeSettings),
             };
         }
@@ -75,8 +75,8 @@ namespace MobileUserPanel.Core.ViewModels
                             this.SelectedView = new GridSettingsView { ViewModel = new GridSettingsViewModel() };
                             this.pageTitle = PageTitles.GridSettings;
                             break;
-                        case MenuItemType.CommnunicationSettings:
-                            this.SelectedView = new InverterCommunicationView { ViewModel = new InverterSetupItemViewModel(MenuItemType.CommnunicationSettings) };
+                        case MenuItemType.CommunicationSettings:
+                            this.SelectedView = new InverterCommunicationView { ViewModel = new InverterSetupItemViewModel(MenuItemType.CommunicationSettings) };
                             this.pageTitle = PageTitles.CommunicationSettings;
                             break;
                         case MenuItemType.DateTimeSettings:
@@ -85,21 +85,21 @@ namespace MobileUserPanel.Core.ViewModels
                             break;
                         // Update sets only a title, so the previously selected view stays on
                         // screen under the firmware update title.
-                        case MenuItemType.Update:
+                        case MenuItemType.UpdateFirmware:
                             this.pageTitle = PageTitles.UpdateFirmware;
                             break;
-                        case MenuItemType.Import:
+                        case MenuItemType.ImportSettings:
                             // Import and export views get no view model here.
                             this.SelectedView = new ImportSettingsView();
                             this.pageTitle = PageTitles.ImportSettings;
                             break;
-                        case MenuItemType.Export:
+                        case MenuItemType.ExportSettings:
                             this.SelectedView = new ExportSettingsView();
                             this.pageTitle = PageTitles.ExportSettings;
                             break;
                     }
 
-                    this.RaiseSelectedItemChanged(MenuType.InverterMenu, this.SelectedView, this.pageTitle);
+                    this.RaiseSelectedItemChanged(MenuType.SectionMenu, this.SelectedView, this.pageTitle);
                 }
 
                 // Resetting the selection allows tapping the same entry again and re-runs this

@@ -28,24 +28,24 @@ namespace MobileUserPanel.Core.ViewModels
         public void SetPageTitleByInverterState()
         {
             // States not listed leave the previous title unchanged.
-            switch ((InverterStates)Settings.CurrentInverterState)
+            switch ((InverterState)Settings.CurrentInverterState)
             {
-                       case InverterStates.OperationalDown:
-                       case InverterStates.OperationalUp:
-                       case InverterStates.OperationalMpp:
-                       case InverterStates.ADCA:
-                       case InverterStates.ADCB:
-                       case InverterStates.OperationalUpWithStringGridError:
+                       case InverterState.Initializing:
+                       case InverterState.Checking:
+                       case InverterState.Activating:
+                       case InverterState.Feeding:
+                       case InverterState.StopPage:
+                       case InverterState.ShuttingDown:
                             this.pageTitle = PageTitles.Dashboard;
                             break;
-                        case InverterStates.InverterTemperatureError:
-                       case InverterStates.TemperatureError:
+                        case InverterState.TransientFailure:
+                       case InverterState.Failure:
                             this.pageTitle = PageTitles.Temp_Error;
                             break;
-                        case InverterStates.FirmwareUpdate:
+                        case InverterState.Updating:
                             this.pageTitle = PageTitles.UpdateFirmware;
                             break;
-                        case InverterStates.NoInverterDetected:
+                        case InverterState.NoCountry:
                             this.pageTitle = PageTitles.InverterSetup;
                             break;
             }
@@ -71,10 +71,10 @@ namespace MobileUserPanel.Core.ViewModels
                             this.SelectedView = new HomeView { ViewModel = new HomeViewModel(this.mvxNavigationService, this.bluetoothLe, this.adapter) };
                             this.pageTitle = PageTitles.Home;
                             break;
-                        case MenuItemType.ScanConnect:
+                        case MenuItemType.DiscoverInverter:
                             await this.mvxNavigationService.Navigate(typeof(DiscoverInverterViewModel));
                             break;
-                        case MenuItemType.ConnectDisconnect:
+                        case MenuItemType.Disconnect:
                             // Disconnect is not awaited, so the change below is raised with the
                             // current view while the disconnect and navigation are still running.
                             this.Disconnect();
@@ -102,13 +102,13 @@ namespace MobileUserPanel.Core.ViewModels
                             this.SelectedView = new ErrorListView { ViewModel = new ErrorListViewModel() };
                             this.pageTitle = PageTitles.ErrorList;
                             break;
-                        case MenuItemType.DailyChart:
+                        case MenuItemType.TempHistory:
                             this.SelectedView = new DailyChartView { ViewModel = new DailyChartViewModel() };
                             this.pageTitle = PageTitles.Temp_History;
                             break;
                     }
 
-                    this.RaiseSelectedItemChanged(MenuType.HomeMenu, this.SelectedView, this.pageTitle);
+                    this.RaiseSelectedItemChanged(MenuType.MainMenu, this.SelectedView, this.pageTitle);
                 }
 
                 // The backing field is set directly, so no change notification is raised and the
@@ -127,27 +127,27 @@ namespace MobileUserPanel.Core.ViewModels
         {
             // The list is rebuilt on every read of MenuItems, so state changes appear only when
             // the binding reads it again.
-            if (this.CurrentPage == ContentPage.Dashboard)
+            if (this.CurrentPage == ContentPage.DashboardPage)
             {
                 // Without a detected inverter the dashboard menu offers only disconnect and
                 // inverter setup.
-                if (!((InverterStates)Settings.CurrentInverterState == InverterStates.NoInverterDetected))
+                if (!((InverterState)Settings.CurrentInverterState == InverterState.NoCountry))
                 {
                     return new ObservableCollection<Models.MenuItem>
                     {
-                        new Models.MenuItem(MenuItemType.ConnectDisconnect),
+                        new Models.MenuItem(MenuItemType.Disconnect),
                         new Models.MenuItem(MenuItemType.Dashboard),
                         new Models.MenuItem(MenuItemType.ActualData),
                         new Models.MenuItem(MenuItemType.InverterDetails),
                         new Models.MenuItem(MenuItemType.ErrorList),
-                        new Models.MenuItem(MenuItemType.DailyChart),
+                        new Models.MenuItem(MenuItemType.TempHistory),
                     };
                 }
                 else
                 {
                     return new ObservableCollection<Models.MenuItem>
                     {
-                        new Models.MenuItem(MenuItemType.ConnectDisconnect),
+                        new Models.MenuItem(MenuItemType.Disconnect),
                         new Models.MenuItem(MenuItemType.InverterSetup),
                     };
                 }
@@ -156,7 +156,7 @@ namespace MobileUserPanel.Core.ViewModels
             return new ObservableCollection<Models.MenuItem>
             {
                 new Models.MenuItem(MenuItemType.Home),
-                new Models.MenuItem(MenuItemType.ScanConnect),
+                new Models.MenuItem(MenuItemType.DiscoverInverter),
             };
         }
     }

@@ -206,10 +206,10 @@ namespace MobileUserPanel.Core.ViewModels
 		{
 			get
 			{
-				return ((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.User) ||
-					((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.Installer) ||
-					((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.ManufacturerQuality) ||
-					((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.Service);
+				return ((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.Customer) ||
+					((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.ServicePartner) ||
+					((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.Intern) ||
+					((CrossCutting.Enums.SRPasswordLevel)Settings.PasswordLevelSetting).Equals(CrossCutting.Enums.SRPasswordLevel.Development);
 			}
 		}
 
@@ -263,10 +263,10 @@ namespace MobileUserPanel.Core.ViewModels
 			{
 				switch (passwordLevel)
 				{
-					case (int)CrossCutting.Enums.SRPasswordLevel.User:
-					case (int)CrossCutting.Enums.SRPasswordLevel.Installer:
-					case (int)CrossCutting.Enums.SRPasswordLevel.ManufacturerQuality:
-					case (int)CrossCutting.Enums.SRPasswordLevel.Service:
+					case (int)CrossCutting.Enums.SRPasswordLevel.Customer:
+					case (int)CrossCutting.Enums.SRPasswordLevel.ServicePartner:
+					case (int)CrossCutting.Enums.SRPasswordLevel.Intern:
+					case (int)CrossCutting.Enums.SRPasswordLevel.Development:
 						this.CurrentPasswordLevel = ((CrossCutting.Enums.SRPasswordLevel)passwordLevel).ToString();
 						// Caches the level so IsPasswordSet holds on the next visit.
 						Settings.PasswordLevelSetting = passwordLevel;
@@ -320,7 +320,7 @@ namespace MobileUserPanel.Core.ViewModels
 			{
 				// Only the last queued part that executed triggers the read-back; earlier parts
 				// fall through with no effect.
-				if (commandResult.SpecialFunctionExecutionResult.ProcessCommandStatus == CrossCutting.Enums.CommandStatus.Executed
+				if (commandResult.SpecialFunctionExecutionResult.ProcessCommandStatus == CrossCutting.Enums.CommandStatus.Success
 					&& commandResult.LastCommandFromQueue)
 				{
 					this.isSaveButtonPressed = true;

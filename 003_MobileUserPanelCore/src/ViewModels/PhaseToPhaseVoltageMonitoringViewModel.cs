@@ -10,5 +10,12 @@ namespace MobileUserPanel.Core.ViewModels
 		public PhaseToPhaseVoltageMonitoringViewModel()
 		{
 		}
+
+		/// <summary>
+		/// This page reads no values of its own.
+		/// </summary>
+		protected override void ObtainParametersValues(CommandResult commandResult)
+		{
+		}
 	}
 }

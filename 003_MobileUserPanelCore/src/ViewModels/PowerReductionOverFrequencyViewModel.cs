@@ -239,19 +239,19 @@ namespace MobileUserPanel.Core.ViewModels
             {
                 // Here only the first gradient (1207, index 0) is written, matching the single
                 // gradient field shown in this mode.
-                case FrequencyType.Overfrequency:
+                case FrequencyType.NSR:
                     SaveParametersCommands.Add(new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1207, 0, Gradient1));
                     break;
 
                 // Only the upper return limit (1206, index 0) is written; the lower limit at index
                 // 1 is left unchanged on the device.
-                case FrequencyType.OverfrequencyRecovery:
+                case FrequencyType.MSR:
                     SaveParametersCommands.Add(new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1206, 0, ReturnFrequencyUpperLimit));
                     break;
 
                 // Parameters 1207 and 1206 are arrays on the device; each element is written
                 // separately by index, e.g. gradients go to 1207 at indices 0, 1 and 2.
-                case FrequencyType.ActivePowerGradient:
+                case FrequencyType.CEI016:
                     SaveParametersCommands.AddRange(new List<RtpSpecialFunction>
                     {
                         new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1207, 0, Gradient1),
@@ -277,7 +277,7 @@ namespace MobileUserPanel.Core.ViewModels
         {
             switch (frequencyType)
             {
-                case FrequencyType.Overfrequency:
+                case FrequencyType.NSR:
                     IsStartFrequencyVisible = true;
                     IsReductionFactorVisible = true;
                     IsGradient1Visible = true;
@@ -287,13 +287,13 @@ namespace MobileUserPanel.Core.ViewModels
                     GradientLabel = PowerReductionOverFrequency.Gradient.Replace("[TEMPLATE]", string.Empty);
                     break;
 
-                case FrequencyType.OverfrequencyRecovery:
+                case FrequencyType.MSR:
                     IsStartFrequencyVisible = true;
                     IsReductionFactorVisible = true;
                     IsReturnFrequencyUpperLimitVisible = true;
                     break;
 
-                case FrequencyType.ActivePowerGradient:
+                case FrequencyType.CEI016:
                     IsStartFrequencyVisible = true;
                     IsReductionFactorVisible = true;
                     IsReturnFrequencyUpperLimitVisible = true;

@@ -14,5 +14,11 @@ namespace MobileUserPanel.Core.ViewModels
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
     public class ROCOFViewModel : GridSettingsBaseViewModel
     {
+        /// <summary>
+        /// This page reads no values of its own.
+        /// </summary>
+        protected override void ObtainParametersValues(CommandResult commandResult)
+        {
+        }
     }
 }

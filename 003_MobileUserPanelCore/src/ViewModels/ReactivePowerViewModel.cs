@@ -252,13 +252,13 @@ namespace MobileUserPanel.Core.ViewModels
 
 				// ConvertValue scales the raw device integer by the parameter's decimal factor.
 				// ConvertBackValue in SaveValues undoes this before the value is written back.
-				StaticCosPhiModel.StaticPhaseShiftPhi = ConvertValue(parametersValues[5], InverterParameter.ReactivePowerControlStaticPhaseShiftPhi);
+				StaticCosPhiModel.StaticPhaseShiftPhi = ConvertValue(parametersValues[5], InverterParameter.StaticPhaseShift);
 
 				var staticQModelRatedPower = (parametersValues[3] / 1000);
 				// Static Q rounds the rated power to the decimals of InverterRatedPower. Variable
 				// Q above keeps the unrounded value.
-				StaticQModel.RatedPower = Math.Round(staticQModelRatedPower.Value, InverterParameterHelper.GetNumberOfDecimals(InverterParameter.InverterRatedPower));
-				StaticQModel.RelativeStaticQ = ConvertValue(parametersValues[6], InverterParameter.ReactivePowerControlStaticQRelative);
+				StaticQModel.RatedPower = Math.Round(staticQModelRatedPower.Value, InverterParameterHelper.GetNumberOfDecimals(InverterParameter.RatedPower));
+				StaticQModel.RelativeStaticQ = ConvertValue(parametersValues[6], InverterParameter.StaticQRelative);
 			}
 		}
 
@@ -289,10 +289,10 @@ namespace MobileUserPanel.Core.ViewModels
 					case OperatingModesTypes.StaticCosPhi:
 						// StaticPhaseShiftPhi must have a value by now; a null value throws and is
 						// only tracked in the catch.
-						SaveParametersCommands.Add(new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1166, 0, ConvertBackValue(StaticCosPhiModel.StaticPhaseShiftPhi.Value, InverterParameter.ReactivePowerControlStaticPhaseShiftPhi)));
+						SaveParametersCommands.Add(new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1166, 0, ConvertBackValue(StaticCosPhiModel.StaticPhaseShiftPhi.Value, InverterParameter.StaticPhaseShift)));
 						break;
 					case OperatingModesTypes.StaticQ:
-						SaveParametersCommands.Add(new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1158, 0, ConvertBackValue(StaticQModel.RelativeStaticQ.Value, InverterParameter.ReactivePowerControlStaticQRelative)));
+						SaveParametersCommands.Add(new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1158, 0, ConvertBackValue(StaticQModel.RelativeStaticQ.Value, InverterParameter.StaticQRelative)));
 						break;
 				}
 

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 namespace MobileUserPanel.Core.Views
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
-	[XamlFilePath("Views\\AboutView.xaml")]
 	public partial class AboutView : MvxContentView
 	{
 		/// <summary>

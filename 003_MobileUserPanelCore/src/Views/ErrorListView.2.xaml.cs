@@ -9,14 +9,8 @@ using MobileUserPanel.Core.Resources;
 
 namespace MobileUserPanel.Core.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ErrorListView : MvxContentView
     {
-        public ErrorListView()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the whole visual tree in code; the popup layout must wrap everything so its bound
         /// IsOpen can overlay the list.
@@ -30,14 +24,14 @@ namespace MobileUserPanel.Core.Views
 
             Resources = new ResourceDictionary
             {
-                { "inverseBoolConverter", new InverseBoolConverter() },
+                { "inverseBoolConverter", new Converters.NegateBooleanConverter() },
                 { "PopUpTestTemplate", popupTemplate }
             };
 
             popUpLayout.SetBinding(SfPopupLayout.IsOpenProperty, "ErrorDetailsPopIsOpen");
 
             mainLayout.Orientation = StackOrientation.Vertical;
-            mainLayout.SetDynamicResource(Layout.PaddingProperty, "MediumPadding");
+            mainLayout.SetDynamicResource(Xamarin.Forms.Layout.PaddingProperty, "MediumPadding");
             mainLayout.SetDynamicResource(StackLayout.SpacingProperty, "MediumSpacing");
 
             var filterGrid = new Grid();
@@ -119,7 +113,7 @@ namespace MobileUserPanel.Core.Views
 
             errorListView.GroupHeaderTemplate = new DataTemplate(CreateGroupHeaderTemplate);
             errorListView.ItemTemplate = new DataTemplate(CreateItemTemplate);
-            errorListView.LoadMoreTemplate = new DataTemplate(CreateLoadMoreTemplate);
+            errorListView.LoadMoreTemplate = CreateLoadMoreTemplate();
 
             mainLayout.Children.Add(errorListView);
 

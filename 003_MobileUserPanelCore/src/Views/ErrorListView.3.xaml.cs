@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MobileUserPanel.Core.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ErrorListView : MvxContentView
     {
         private DataTemplate CreateErrorDetailsTemplate()
@@ -22,7 +21,7 @@ namespace MobileUserPanel.Core.Views
             };
             // Dynamic so the padding follows later changes to the resource, unlike the spacing
             // read once above.
-            grid.SetDynamicResource(Layout.PaddingProperty, "StandardPadding");
+            grid.SetDynamicResource(Xamarin.Forms.Layout.PaddingProperty, "StandardPadding");
 
             // One Auto row per grid row used below, 0 through 7; adding a row beyond index 7 needs
             // this count raised too.

@@ -24,7 +24,7 @@ namespace MobileUserPanel.Core.Views
                 NameScope.SetNameScope(cell, nameScope);
 
                 var grid = new Grid();
-                grid.SetDynamicResource(Layout.PaddingProperty, "MediumPadding");
+                grid.SetDynamicResource(Xamarin.Forms.Layout.PaddingProperty, "MediumPadding");
                 grid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
                 // The star row takes the height left after the auto row, so the message and time
                 // share the lower band.

@@ -10,6 +10,8 @@ namespace MobileUserPanel.Core.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class InverterCommunicationFormView : MvxContentView
     {
+        private Picker CommunicationTypesPicker, EthernetCommunicationTypesPicker, ProtocolsPicker, BaudRatesPicker, ParitiesPicker, StopBitsPicker;
+
         public InverterCommunicationFormView()
         {
             InitializeComponent();

@@ -1,4 +1,3 @@
-using MobileUserPanel.Core.Controls;
 using MvvmCross.Forms.Views;
 using Plugin.BLE.Abstractions.Contracts;
 using Xamarin.Forms;

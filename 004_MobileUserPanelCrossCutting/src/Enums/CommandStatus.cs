@@ -9,6 +9,7 @@ namespace MobileUserPanel.CrossCutting.Enums
         Success = 2,
         Failure = 3,
         BluetoothStartUpdateFailure = 4,
-        BluetoothWriteException = 5
+        BluetoothWriteException = 5,
+        CommunicationError = 6
     }
 }

@@ -1,0 +1,8 @@
+namespace MobileUserPanel.CrossCutting.Enums
+{
+    public enum ProtocolType
+    {
+        DorbetecUss = 0,
+        SunSpecTcpIp = 1
+    }
+}
