@@ -68,6 +68,10 @@ namespace MvvmCross.Navigation
                 .FirstOrDefault(t => typeof(Page).IsAssignableFrom(t) && t.Name == baseName + "Page")
                 ?? throw new InvalidOperationException($"No page for {name}");
             var page = (Page)Activator.CreateInstance(pageType);
+            var leaving = CurrentPage;
+            pages.Push(page);
+            leaving?.SendDisappearing();
+            Application.Current.MainPage = page;
             if (page is MvxContentPage mvxPage)
                 mvxPage.ViewModel = viewModel;
             else
@@ -75,10 +79,7 @@ namespace MvvmCross.Navigation
 
             var initialize = viewModel.Initialize();
             initialize?.ContinueWith(t => System.Diagnostics.Trace.WriteLine($"{name}.Initialize failed: {t.Exception}"), TaskContinuationOptions.OnlyOnFaulted);
-
-            var leaving = CurrentPage;
-            pages.Push(page);
-            Present(leaving, page);
+            page.SendAppearing();
             return Task.CompletedTask;
         }
 
