@@ -30,6 +30,7 @@ namespace Stubs.Launcher
         /// <summary>Puts the inverters of the data file in range and starts the app as Android does.</summary>
         public void Start(string inverterFile = null)
         {
+            Mvx.ClearAll();
             Inverters = SimulatedInverter.Load(inverterFile);
             var adapter = (Adapter)CrossBluetoothLE.Current.Adapter;
             adapter.Peripherals.Clear();
@@ -81,7 +82,7 @@ namespace Stubs.Launcher
                 case SfNumericUpDown number:
                     return $"[number {Convert.ToString(number.Value, CultureInfo.InvariantCulture)}]";
                 case Button button:
-                    return $"<{button.Text}>";
+                    return $"<{Caption(button)}>";
                 case ActivityIndicator busy:
                     return busy.IsRunning ? "(busy)" : null;
                 case SfChart chart:
@@ -91,6 +92,10 @@ namespace Stubs.Launcher
                     return null;
             }
         }
+
+        /// <summary>A button shows its text, or else the name of its image.</summary>
+        private static string Caption(Button button) =>
+            string.IsNullOrEmpty(button.Text) ? (button.ImageSource as FileImageSource)?.File : button.Text;
 
         private static IEnumerable<string> Items(Picker picker) =>
             picker.ItemsSource != null ? picker.ItemsSource.Cast<object>().Select(i => picker.ItemDisplayBinding == null ? i?.ToString() : Display(picker, i)) : picker.Items;
@@ -117,7 +122,7 @@ namespace Stubs.Launcher
         public bool Tap(string text)
         {
             var visible = Visible().ToList();
-            if (visible.OfType<Button>().FirstOrDefault(b => b.Text == text) is Button button)
+            if (visible.OfType<Button>().FirstOrDefault(b => Caption(b) == text) is Button button)
             {
                 button.SendClicked();
                 return true;

@@ -1,0 +1,35 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Stubs.Launcher;
+using Xamarin.Forms;
+using Xunit;
+
+namespace MobileUserPanel.Tests
+{
+    [CollectionDefinition("app", DisableParallelization = true)]
+    public class AppCollection
+    {
+    }
+
+    /// <summary>Starts the app on the phone stand-in, as the launcher does.</summary>
+    public static class TestApp
+    {
+        [ModuleInitializer]
+        internal static void KeepSettingsApart() =>
+            Environment.SetEnvironmentVariable("MOBILEUSERPANEL_SETTINGS", Path.Combine(Path.GetTempPath(), $"mobileuserpanel-tests-{Guid.NewGuid():N}.txt"));
+
+        public static Phone Start(bool withInverters = true)
+        {
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, withInverters ? File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "inverters.json")) : "{\"inverters\": []}");
+            var phone = new Phone();
+            phone.Start(file);
+            return phone;
+        }
+
+        public static T Find<T>(Func<T, bool> match = null) where T : Element =>
+            Phone.Visible().OfType<T>().FirstOrDefault(e => match == null || match(e));
+    }
+}
