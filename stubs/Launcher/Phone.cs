@@ -28,12 +28,13 @@ namespace Stubs.Launcher
         public static Page CurrentPage => Application.Current?.MainPage;
 
         /// <summary>Puts the inverters of the data file in range and starts the app as Android does.</summary>
-        public void Start(string inverterFile = null)
+        public void Start(string inverterFile = null, Action<List<SimulatedInverter>> arrange = null)
         {
             Mvx.ClearAll();
             Inverters = SimulatedInverter.Load(inverterFile);
+            arrange?.Invoke(Inverters);
             var adapter = (Adapter)CrossBluetoothLE.Current.Adapter;
-            adapter.Peripherals.Clear();
+            adapter.Reset();
             adapter.Peripherals.AddRange(Inverters.Select(i => i.Peripheral));
             Activity = new MainActivity();
             Activity.Create(null);
@@ -53,7 +54,9 @@ namespace Stubs.Launcher
             if (element == null || element is VisualElement visual && !visual.IsVisible)
                 yield break;
             yield return element;
-            var children = element is SfChart ? Enumerable.Empty<Element>() : ((IElementController)element).LogicalChildren;
+            var children = element is SfChart ? Enumerable.Empty<Element>()
+                : element is ListView list ? ((ITemplatedItemsView<Cell>)list).TemplatedItems.OfType<ViewCell>().Select(c => (Element)c.View)
+                : ((IElementController)element).LogicalChildren;
             foreach (var child in children)
                 foreach (var descendant in Visible(child))
                     yield return descendant;
@@ -141,6 +144,12 @@ namespace Stubs.Launcher
                     if (parent.Parent is StackLayout rows && rows.Parent is SfListView list)
                     {
                         list.Select(parent.BindingContext);
+                        return true;
+                    }
+
+                    if (parent.Parent is ViewCell cell && cell.Parent is ListView formsList)
+                    {
+                        formsList.SelectedItem = cell.BindingContext;
                         return true;
                     }
 

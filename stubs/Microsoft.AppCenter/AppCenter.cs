@@ -13,7 +13,7 @@ namespace Microsoft.AppCenter
 
         internal static void Log(string text)
         {
-            Trace.WriteLine("[AppCenter] " + text);
+            Console.Error.WriteLine("[AppCenter] " + text);
         }
     }
 }

@@ -78,7 +78,7 @@ namespace MvvmCross.Navigation
                 page.BindingContext = viewModel;
 
             var initialize = viewModel.Initialize();
-            initialize?.ContinueWith(t => System.Diagnostics.Trace.WriteLine($"{name}.Initialize failed: {t.Exception}"), TaskContinuationOptions.OnlyOnFaulted);
+            initialize?.ContinueWith(t => Console.Error.WriteLine($"{name}.Initialize failed: {t.Exception}"), TaskContinuationOptions.OnlyOnFaulted);
             page.SendAppearing();
             return Task.CompletedTask;
         }

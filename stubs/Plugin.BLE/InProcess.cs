@@ -100,6 +100,16 @@ namespace Plugin.BLE
             return Task.CompletedTask;
         }
 
+        /// <summary>The radio as it is when the phone starts: nothing in range, nobody listening.</summary>
+        public void Reset()
+        {
+            StopScanningForDevicesAsync();
+            Peripherals.Clear();
+            DeviceDiscovered = null;
+            DeviceConnectionLost = null;
+            ScanTimeoutElapsed = null;
+        }
+
         /// <summary>The link to a connected peripheral drops, as when it goes out of range.</summary>
         public void LoseConnection(Peripheral peripheral)
         {

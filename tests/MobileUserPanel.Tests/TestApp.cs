@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using MobileUserPanel.Core.Helpers;
+using Stubs.Inverter;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -20,12 +23,26 @@ namespace MobileUserPanel.Tests
         internal static void KeepSettingsApart() =>
             Environment.SetEnvironmentVariable("MOBILEUSERPANEL_SETTINGS", Path.Combine(Path.GetTempPath(), $"mobileuserpanel-tests-{Guid.NewGuid():N}.txt"));
 
-        public static Phone Start(bool withInverters = true)
+        public static Phone Start(bool withInverters = true, bool autoconnect = false, Action<List<SimulatedInverter>> arrange = null)
         {
+            Settings.InverterAutoconnect = autoconnect;
             var file = Path.GetTempFileName();
             File.WriteAllText(file, withInverters ? File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "inverters.json")) : "{\"inverters\": []}");
             var phone = new Phone();
-            phone.Start(file);
+            phone.Start(file, arrange);
+            return phone;
+        }
+
+        public static Phone Connected(string name = "INV-0001")
+        {
+            var phone = Start();
+            phone.Tap("ic_menu.png");
+            phone.Tap("Discover Inverter");
+            Assert.True(phone.WaitFor(() => phone.Screen().Contains(name)));
+            phone.Tap("Stop Scan");
+            phone.Tap(name);
+            Assert.True(phone.WaitFor(() => Phone.CurrentPage is Core.Pages.DashboardPage));
+            phone.Settle(500);
             return phone;
         }
 
