@@ -46,6 +46,14 @@ namespace MobileUserPanel.Tests
             return phone;
         }
 
+        /// <summary>Taps a drawer item, opening the drawer first when it is closed.</summary>
+        public static bool Menu(Phone phone, string item)
+        {
+            if (Find<Syncfusion.SfNavigationDrawer.XForms.SfNavigationDrawer>()?.IsOpen == false)
+                phone.Tap("ic_menu.png");
+            return phone.Tap(item);
+        }
+
         public static T Find<T>(Func<T, bool> match = null) where T : Element =>
             Phone.Visible().OfType<T>().FirstOrDefault(e => match == null || match(e));
     }
