@@ -42,7 +42,7 @@ namespace MobileUserPanel.Core.Models
                         return DailyChart.AcCurrent;
                     case InverterParameter.DcCurrent:
                         return DailyChart.DcCurrent;
-                    case InverterParameter.DailyEnergy:
+                    case InverterParameter.TotalEnergy:
                         return DailyChart.DailyEnergy;
                     case InverterParameter.HeatsinkTemp:
                         return DailyChart.Temperature1;

@@ -235,9 +235,7 @@ namespace MobileUserPanel.Core.ViewModels
                     if (SelectedErrorListItem != null)
                     {
                         ErrorDetailsPopIsOpen = true;
-                        // This assigns the field directly, so no change notification for
-                        // ErrorModel is raised here.
-                        errorDetailsModel = new ErrorDetailsModel(SelectedErrorListItem);
+                        ErrorModel = new ErrorDetailsModel(SelectedErrorListItem);
                     }
 
                     // The selection is cleared through the field without notification, so tapping

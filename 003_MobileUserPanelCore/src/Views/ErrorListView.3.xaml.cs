@@ -77,7 +77,7 @@ namespace MobileUserPanel.Core.Views
             var value = new Label
             {
                 TextColor = (Color)GetResource("PrimaryDark"),
-                FontFamily = (string)GetResource("ValueLabelFontFamily")
+                FontFamily = (OnPlatform<string>)GetResource("ValueLabelFontFamily")
             };
             value.SetBinding(Label.TextProperty, valuePath);
             stack.Children.Add(value);

@@ -96,7 +96,7 @@ namespace Syncfusion.ListView.XForms
         protected override void OnPropertyChanged(string propertyName = null)
         {
             base.OnPropertyChanged(propertyName);
-            if (propertyName == nameof(ItemTemplate) || propertyName == nameof(LoadMoreOption) || propertyName == nameof(LoadMoreCommand))
+            if (propertyName == nameof(ItemTemplate) || propertyName == nameof(LoadMoreOption) || propertyName == nameof(LoadMoreCommand) || propertyName == nameof(IsBusy))
                 Rebuild();
         }
 
@@ -128,8 +128,10 @@ namespace Syncfusion.ListView.XForms
                     items.Children.Add(view);
                 }
 
-                if (LoadMoreOption != LoadMoreOption.None && LoadMoreCommand != null)
+                if (LoadMoreOption == LoadMoreOption.Manual && LoadMoreCommand != null)
                     items.Children.Add(new Button { Text = "Load more", Command = new Command(LoadMore) });
+                else if (LoadMoreOption != LoadMoreOption.None && LoadMoreCommand != null && !IsBusy)
+                    LoadMore(); // the end of the list is in view: Auto loads by itself
             }
 
             if (Device.IsInvokeRequired)
@@ -179,9 +181,12 @@ namespace Syncfusion.XForms.PopupLayout
                 mainContent = Content;
                 var body = new StackLayout();
                 body.Children.Add(new Label { Text = PopupView.HeaderTitle });
+                if (PopupView.PopupStyle.CloseButtonIcon != null)
+                    body.Children.Add(new Button { ImageSource = PopupView.PopupStyle.CloseButtonIcon, Command = new Command(() => IsOpen = false) });
                 if (PopupView.ContentTemplate?.CreateContent() is View view)
                     body.Children.Add(view);
-                body.Children.Add(new Button { Text = PopupView.AcceptButtonText ?? "OK", Command = new Command(() => IsOpen = false) });
+                if (!string.IsNullOrEmpty(PopupView.AcceptButtonText))
+                    body.Children.Add(new Button { Text = PopupView.AcceptButtonText, Command = new Command(() => IsOpen = false) });
                 PopupView.Content = body;
                 Content = PopupView;
             }
