@@ -66,7 +66,7 @@ namespace Stubs.Inverter
         {
             this.data = data;
             notify = new Characteristic(false, true);
-            var write = new Characteristic(true, false, Written);
+            var write = new Characteristic(true, false, Written) { WriteTime = TimeSpan.FromMilliseconds(40) };
             Peripheral = new Peripheral(data.Name,
                 new List<AdvertisementRecord> { new AdvertisementRecord(AdvertisementRecordType.UuidsComplete128Bit, AdvertisedUuid) },
                 new Service(PrimaryService, write, notify));

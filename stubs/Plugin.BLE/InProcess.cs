@@ -187,11 +187,16 @@ namespace Plugin.BLE
 
         public byte[] Value { get; private set; }
 
-        public Task<bool> WriteAsync(byte[] data)
+        /// <summary>How long a write takes on the air before the peripheral has it.</summary>
+        public TimeSpan WriteTime { get; set; }
+
+        public async Task<bool> WriteAsync(byte[] data)
         {
             if (!CanWrite)
                 throw new InvalidOperationException("characteristic is not writable");
-            return Task.FromResult(written?.Invoke(data) ?? true);
+            if (WriteTime > TimeSpan.Zero)
+                await Task.Delay(WriteTime).ConfigureAwait(false);
+            return written?.Invoke(data) ?? true;
         }
 
         public Task StartUpdatesAsync()

@@ -216,15 +216,17 @@ namespace MobileUserPanel.Core.Services
                 if (this.CommandQueue.Count > 0)
                 {
                     await this.StartProcessing();
+                    return;
                 }
                 else if (this.SecondaryCommandQueue.Count != 0)
                 {
                     await this.ProcessSecondaryQueue();
+                    return;
                 }
             }
 
-            // This runs after the awaited recursion unwinds, so it clears the flag once the whole
-            // chain below it has finished, not after each single command.
+            // Only the end of the chain clears the flag: a command further down may still be on
+            // its way, and a second chain must not start beside it.
             this.taskIsRunning = false;
         }
 
@@ -314,16 +316,17 @@ namespace MobileUserPanel.Core.Services
             // example, null waits 1 s, while 5000 waits 5 s.
             await Task.Delay(this.RefreshValuesTimeInMiliseconds ?? ProcessSecondaryQueueTimeInMilliseconds);
 
-            // If new primary commands arrived during the pause, the refresh batch is skipped for
-            // this turn and stays in the secondary queue.
+            // If new primary commands arrived during the pause, they run first and the refresh
+            // batch stays in the secondary queue for the next turn.
             if (this.CommandQueue.Count == 0)
             {
                 // The refresh commands become the primary queue. As each one is dequeued it is put
                 // back into the new secondary queue, which makes refreshing repeat indefinitely.
                 this.CommandQueue = this.SecondaryCommandQueue;
                 this.SecondaryCommandQueue = new ConcurrentQueue<InverterCommand>();
-                await this.StartProcessing();
             }
+
+            await this.StartProcessing();
         }
 
         /// <summary>
@@ -333,6 +336,7 @@ namespace MobileUserPanel.Core.Services
         {
             if (this.CommandQueue.IsEmpty)
             {
+                this.taskIsRunning = false;
                 return;
             }
 

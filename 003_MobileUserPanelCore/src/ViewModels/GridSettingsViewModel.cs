@@ -269,7 +269,8 @@ namespace MobileUserPanel.Core.ViewModels
             {
                 // Options with no page mapping are ignored. An option can set both a page entry
                 // and the frequency type.
-                if (DeratingsGridOptionsConstants.Mapping.ContainsKey(option))
+                if (DeratingsGridOptionsConstants.Mapping.ContainsKey(option)
+                    && !this.GridSettingsList.Any(setting => setting.ViewModel == DeratingsGridOptionsConstants.Mapping[option].ViewModel))
                 {
                     lock (this.mutex)
                     {
