@@ -27,7 +27,8 @@ namespace Stubs.Inverter
         public string GridCode { get; set; }
         public List<CountryData> Countries { get; set; } = new List<CountryData>();
         public Dictionary<string, string> Parameters { get; set; } = new Dictionary<string, string>();
-        public Dictionary<string, Dictionary<string, double>> DailyProfile { get; set; } = new Dictionary<string, Dictionary<string, double>>();
+        /// <summary>Per parameter, the values logged at times of day: today first, then each day before.</summary>
+        public Dictionary<string, List<Dictionary<string, double>>> DataLog { get; set; } = new Dictionary<string, List<Dictionary<string, double>>>();
         public List<ErrorData> Errors { get; set; } = new List<ErrorData>();
     }
 
@@ -52,7 +53,7 @@ namespace Stubs.Inverter
     {
         public const string DataFileVariable = "MOBILEUSERPANEL_INVERTERS";
 
-        private const int UnknownCommand = 1, BadArguments = 2, NotPermitted = 3;
+        private const int UnknownCommand = 1, BadArguments = 2, NotPermitted = 3, NoData = 4;
         private const int NotificationPayload = 19;
         private static readonly Guid PrimaryService = new Guid("6E400001-C352-11E5-953D-0002A5D5C51B");
         private static readonly byte[] AdvertisedUuid = { 0x6E, 0x40, 0x00, 0x01, 0xC3, 0x52, 0x11, 0xE5, 0x95, 0x3D, 0x00, 0x02, 0xA5, 0xD5, 0xC5, 0x1B };
@@ -314,8 +315,9 @@ namespace Stubs.Inverter
         }
 
         /// <summary>
-        /// Records (big-endian epoch, duration in tenths, value) of the day profile of the asked
-        /// parameter for every day of the asked span, as Base64 between angle brackets.
+        /// Records (big-endian epoch, duration in tenths, value) that the log holds for the asked
+        /// parameter within the asked span, as Base64 between angle brackets. Days count back from
+        /// today, with local midnight taken as UTC; a span with no record is an error.
         /// </summary>
         private string DataLog(string[] arguments)
         {
@@ -323,14 +325,14 @@ namespace Stubs.Inverter
                 || !int.TryParse(arguments[2], out var id))
                 throw new InverterError(BadArguments);
             var step = arguments.Length > 3 && ushort.TryParse(arguments[3], out var seconds) ? seconds : (ushort)600;
-            if (!data.DailyProfile.TryGetValue((id & 0xFFFF).ToString(), out var profile))
-                return "<>";
+            var today = (uint)(DateTime.Today - new DateTime(1970, 1, 1)).TotalSeconds;
+            var days = data.DataLog.TryGetValue((id & 0xFFFF).ToString(), out var logged) ? logged : new List<Dictionary<string, double>>();
             var records = new List<byte>();
-            for (var day = start - start % 86400; day <= end; day += 86400)
+            for (var daysAgo = 0; daysAgo < days.Count; daysAgo++)
             {
-                foreach (var point in profile)
+                foreach (var point in days[daysAgo])
                 {
-                    var time = day + (uint)TimeSpan.Parse(point.Key, CultureInfo.InvariantCulture).TotalSeconds;
+                    var time = today - (uint)daysAgo * 86400 + (uint)TimeSpan.Parse(point.Key, CultureInfo.InvariantCulture).TotalSeconds;
                     if (time < start || time > end)
                         continue;
                     records.AddRange(BitConverter.GetBytes(time).Reverse());
@@ -339,6 +341,8 @@ namespace Stubs.Inverter
                 }
             }
 
+            if (records.Count == 0)
+                throw new InverterError(NoData);
             return "<" + Convert.ToBase64String(records.ToArray()) + ">";
         }
 

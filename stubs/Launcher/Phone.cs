@@ -77,7 +77,8 @@ namespace Stubs.Launcher
                 case Switch toggle:
                     return $"[switch {(toggle.IsToggled ? "on" : "off")}]";
                 case Picker picker:
-                    return $"[picker {picker.Title}: {picker.SelectedItem} of {string.Join(" | ", Items(picker))}]";
+                    var selected = picker.SelectedItem == null || picker.ItemDisplayBinding == null ? picker.SelectedItem : Display(picker, picker.SelectedItem);
+                    return $"[picker {picker.Title}: {selected} of {string.Join(" | ", Items(picker))}]";
                 case DatePicker date:
                     return $"[date {date.Date:dd.MM.yyyy}]";
                 case TimePicker time:
@@ -86,6 +87,8 @@ namespace Stubs.Launcher
                     return $"[number {Convert.ToString(number.Value, CultureInfo.InvariantCulture)}]";
                 case Button button:
                     return $"<{Caption(button)}>";
+                case Image image when image.GestureRecognizers.OfType<TapGestureRecognizer>().Any():
+                    return $"<{(image.Source as FileImageSource)?.File}>";
                 case ActivityIndicator busy:
                     return busy.IsRunning ? "(busy)" : null;
                 case SfChart chart:
@@ -106,7 +109,7 @@ namespace Stubs.Launcher
         private static string Display(Picker picker, object item)
         {
             var holder = new Label { BindingContext = item };
-            holder.SetBinding(Label.TextProperty, (BindingBase)picker.ItemDisplayBinding);
+            holder.SetBinding(Label.TextProperty, new Binding(((Binding)picker.ItemDisplayBinding).Path));
             return holder.Text;
         }
 
@@ -128,6 +131,12 @@ namespace Stubs.Launcher
             if (visible.OfType<Button>().FirstOrDefault(b => Caption(b) == text) is Button button)
             {
                 button.SendClicked();
+                return true;
+            }
+
+            if (visible.OfType<Image>().FirstOrDefault(i => (i.Source as FileImageSource)?.File == text)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer imageTap)
+            {
+                imageTap.Command?.Execute(imageTap.CommandParameter);
                 return true;
             }
 

@@ -1,4 +1,9 @@
+using System;
 using System.Linq;
+using MobileUserPanel.Communication;
+using MobileUserPanel.Core.ViewModels;
+using MobileUserPanel.Core.Views;
+using MobileUserPanel.CrossCutting.Commands;
 using Stubs.Launcher;
 using Syncfusion.SfGauge.XForms;
 using Xunit;
@@ -20,6 +25,22 @@ namespace MobileUserPanel.Tests
 
             phone.Inverters[0].Data.Parameters["1104/0"] = "580.5";
             Assert.True(Shows(phone, "580.5 V"));
+        }
+
+        [Fact]
+        public void A_telegram_reply_with_the_wrong_number_of_values_leaves_the_old_values()
+        {
+            var phone = TestApp.Connected();
+            Assert.True(Shows(phone, "600.2 V"));
+            var viewModel = (DashboardContentViewModel)TestApp.Find<DashboardContentView>().BindingContext;
+
+            viewModel.SetDashboardModel(new CommandResult(DateTime.Now, null)
+            {
+                SpecialFunctionExecutionResult = new RtpSpecialFunctionResult { ResultText = "{1, 2, 3, 4}" }
+            });
+
+            Assert.Equal(6002m, viewModel.DcVoltage * 10);
+            Assert.Equal(123456m, viewModel.TotalEnergy);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Acr.UserDialogs;
 using MobileUserPanel.Core.Helpers;
 using Stubs.Launcher;
 using Syncfusion.SfChart.XForms;
@@ -43,16 +44,27 @@ namespace MobileUserPanel.Tests
         }
 
         [Fact]
-        public void Daily_chart_shows_the_logged_values_of_the_day()
+        public void Daily_chart_shows_the_logged_values_of_each_day()
         {
             var phone = TestApp.Connected();
             TestApp.Menu(phone, "History");
-            Assert.True(phone.WaitFor(() => TestApp.Find<SfChart>()?.Series.Count(s => s.Points.Any()) == 2));
-            var power = TestApp.Find<SfChart>().Series.First(s => s.Label == "Ac power").Points.ToList();
-            Assert.Equal(2543.5, Convert.ToDouble(power.Single(p => ((DateTime)p.Key).Hour == 12).Value));
-            var energy = TestApp.Find<SfChart>().Series.First(s => s.Label == "Daily energy").Points.ToList();
-            Assert.Equal(12.3, Convert.ToDouble(energy.Last().Value), 1);
+            SfChart Chart() => TestApp.Find<SfChart>();
+            double At(string label, int hour) => Convert.ToDouble(Chart().Series.First(s => s.Label == label).Points.Single(p => ((DateTime)p.Key).Hour == hour).Value);
+            Assert.True(phone.WaitFor(() => Chart()?.Series.Count(s => s.Points.Any()) == 2));
+            Assert.Equal(2543.5, At("Ac power", 12));
+            Assert.Equal(12.3, At("Daily energy", 19), 1);
             Assert.Contains(phone.Inverters[0].Received, c => c.StartsWith("DORBETEC.DATLOG_GetData ") && c.EndsWith(", {1106}, 600"));
+
+            phone.Tap("ic_keyboard_arrow_left.png");
+            phone.Tap("ic_keyboard_arrow_left.png");
+            Assert.True(phone.WaitFor(() => ConsoleUserDialogs.Open.Any(d => d.Message == "Cannot load data")));
+            Assert.DoesNotContain(Chart().Series, s => s.Points.Any());
+            ConsoleUserDialogs.Open.ToList().ForEach(d => d.Answer(true));
+
+            phone.Tap("ic_keyboard_arrow_right.png");
+            Assert.True(phone.WaitFor(() => Chart().Series.Count(s => s.Points.Any()) == 2));
+            Assert.Equal(2100, At("Ac power", 12));
+            Assert.Equal(10.1, At("Daily energy", 18), 1);
         }
     }
 }

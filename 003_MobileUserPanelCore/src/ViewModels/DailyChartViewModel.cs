@@ -94,9 +94,10 @@ namespace MobileUserPanel.Core.ViewModels
             if (dateCompare < 0)
             {
                 SelectedDate = selectedDate.AddDays(1);
+                OnSelectedDateChanged(selectedDate);
             }
         });
-        public IMvxCommand PreviousDate => new MvxCommand(() => SelectedDate = selectedDate.AddDays(-1));
+        public IMvxCommand PreviousDate => new MvxCommand(() => OnSelectedDateChanged(SelectedDate = selectedDate.AddDays(-1)));
         public ChartAxisLabelAlignment PrimaryAxisLabelAlignment
         {
             get => primaryAxisLabelAlignment;
@@ -415,6 +416,8 @@ namespace MobileUserPanel.Core.ViewModels
             // Only visible series are fetched. Hidden ones are requested when they are shown, in
             // SplineSeries_PropertyChanged.
             List<ChartSeries> visibleSeries = series.Where(x => x.IsVisible).ToList();
+            // The points of the day shown before go, so a day with no data shows none.
+            series.ToList().ForEach(x => x.ItemsSource = null);
             UserDialogs.Instance.ShowLoading();
             foreach (ChartSeries item in visibleSeries)
             {
