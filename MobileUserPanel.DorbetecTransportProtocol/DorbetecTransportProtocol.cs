@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -25,15 +26,18 @@ namespace MobileUserPanel.DorbetecTransportProtocol
         private const int LongRunningCommandTimeoutInMiliseconds = 10 * BluetoothConstants.DefaultBluetoothTimeoutInMiliseconds;
 
         /// <summary>
-        /// The connection keeps its reply state in fields, so only one command is on the air at a time.
+        /// A connection keeps its reply state in fields, so only one command is on its air at a
+        /// time, whichever protocol instance sends it.
         /// </summary>
-        private static readonly SemaphoreSlim sending = new SemaphoreSlim(1, 1);
+        private static readonly ConditionalWeakTable<IConnection, SemaphoreSlim> sendingOn = new ConditionalWeakTable<IConnection, SemaphoreSlim>();
 
         private readonly IConnection connection;
+        private readonly SemaphoreSlim sending;
 
         public DorbetecTransportProtocol(IConnection connection)
         {
             this.connection = connection;
+            sending = sendingOn.GetValue(connection, _ => new SemaphoreSlim(1, 1));
         }
 
         public bool CancelTaskRequested

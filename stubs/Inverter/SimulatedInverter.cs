@@ -23,6 +23,10 @@ namespace Stubs.Inverter
         public Dictionary<string, int> DecimalFactors { get; set; } = new Dictionary<string, int>();
         public Dictionary<string, string> Passwords { get; set; } = new Dictionary<string, string>();
         public Dictionary<string, int> ParameterLevels { get; set; } = new Dictionary<string, int>();
+        /// <summary>Decimals a parameter keeps; a written value is rounded to them.</summary>
+        public Dictionary<string, int> Resolution { get; set; } = new Dictionary<string, int>();
+        /// <summary>The lowest and highest value a parameter takes; a written value is kept within them.</summary>
+        public Dictionary<string, decimal[]> Limits { get; set; } = new Dictionary<string, decimal[]>();
         public string Country { get; set; }
         public string GridCode { get; set; }
         public List<CountryData> Countries { get; set; } = new List<CountryData>();
@@ -200,12 +204,17 @@ namespace Stubs.Inverter
                         return values[0] ?? throw new InverterError(BadArguments);
                     return "{" + string.Join(", ", values.Select(v => v ?? "-")) + "}";
                 case "DORBETEC.SetParameter":
-                    if (arguments.Length != 3 || !decimal.TryParse(arguments[2], NumberStyles.Float, CultureInfo.InvariantCulture, out _))
+                    if (arguments.Length != 3 || !decimal.TryParse(arguments[2], NumberStyles.Float, CultureInfo.InvariantCulture, out var written))
                         throw new InverterError(BadArguments);
                     if (arguments[0] != "2003" && Level() < Required(arguments[0]))
                         throw new InverterError(NotPermitted);
-                    data.Parameters[arguments[0] + "/" + arguments[1]] = arguments[2];
-                    return arguments[2];
+                    if (data.Limits.TryGetValue(arguments[0], out var limits))
+                        written = Math.Min(Math.Max(written, limits[0]), limits[1]);
+                    var stored = data.Resolution.TryGetValue(arguments[0], out var decimals)
+                        ? Math.Round(written, decimals, MidpointRounding.AwayFromZero).ToString(CultureInfo.InvariantCulture)
+                        : limits != null ? written.ToString(CultureInfo.InvariantCulture) : arguments[2];
+                    data.Parameters[arguments[0] + "/" + arguments[1]] = stored;
+                    return stored;
                 case "DORBETEC.GetStringParameter":
                     return data.Strings.TryGetValue(arguments.FirstOrDefault() ?? string.Empty, out var text) ? text : throw new InverterError(BadArguments);
                 case "DORBETEC.PARAM_GetDezimalfaktorFor":

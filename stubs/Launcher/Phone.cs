@@ -21,6 +21,8 @@ namespace Stubs.Launcher
 {
     public class Phone
     {
+        private static List<SimulatedInverter> inRange;
+
         public MainActivity Activity { get; private set; }
 
         public List<SimulatedInverter> Inverters { get; private set; }
@@ -30,8 +32,12 @@ namespace Stubs.Launcher
         /// <summary>Puts the inverters of the data file in range and starts the app as Android does.</summary>
         public void Start(string inverterFile = null, Action<List<SimulatedInverter>> arrange = null)
         {
+            // A new start is a new process: the links of the one before are gone.
+            inRange?.ForEach(i => i.Peripheral.State = Plugin.BLE.Abstractions.DeviceState.Disconnected);
+            foreach (var dialog in ConsoleUserDialogs.Open)
+                dialog.Answer(false);
             Mvx.ClearAll();
-            Inverters = SimulatedInverter.Load(inverterFile);
+            Inverters = inRange = SimulatedInverter.Load(inverterFile);
             arrange?.Invoke(Inverters);
             var adapter = (Adapter)CrossBluetoothLE.Current.Adapter;
             adapter.Reset();

@@ -42,8 +42,8 @@ namespace MobileUserPanel.Tests
             foreach (var (index, part) in new[] { "1234", "5678", "9012", "3456" }.Select((p, i) => (i, p)))
                 await Send($"DORBETEC.SetParameter 2003, {index}, {part}");
 
-            Assert.Equal("60000.5", (await Send("DORBETEC.SetParameter 1201, 1, 60000.5")).ResultText);
-            Assert.Equal(60000.5m, (await Send("DORBETEC.GetParameter 1201, 1")).ResultValue);
+            Assert.Equal("50.35", (await Send("DORBETEC.SetParameter 1204, 0, 50.35")).ResultText);
+            Assert.Equal(50.35m, (await Send("DORBETEC.GetParameter 1204, 0")).ResultValue);
         }
 
         [Fact]
