@@ -259,7 +259,8 @@ namespace Stubs.Inverter
                     data.GridCode = gridCode.Name;
                     data.Parameters["600/0"] = country.Number.ToString();
                     data.Parameters["600/1"] = gridCode.Number.ToString();
-                    data.Parameters["501/0"] = "0";
+                    if (data.Parameters.TryGetValue("501/0", out var state) && state == "9")
+                        data.Parameters["501/0"] = "4"; // commissioned, it starts feeding
                     return "OK";
                 case "DORBETEC.ERROR_GetErrors":
                     return Errors(arguments);

@@ -134,6 +134,15 @@ namespace Stubs.Launcher
         public bool Tap(string text)
         {
             var visible = Visible().ToList();
+            var skip = 0;
+            var hash = text.LastIndexOf(" #", StringComparison.Ordinal);
+            if (hash > 0 && int.TryParse(text.Substring(hash + 2), out var nth))
+            {
+                // The nth of several list items showing the same text.
+                skip = nth - 1;
+                text = text.Substring(0, hash);
+            }
+
             if (visible.OfType<Button>().FirstOrDefault(b => Caption(b) == text) is Button button)
             {
                 button.SendClicked();
@@ -152,7 +161,7 @@ namespace Stubs.Launcher
                 return true;
             }
 
-            foreach (var label in visible.OfType<Label>().Where(l => l.Text == text))
+            foreach (var label in visible.OfType<Label>().Where(l => l.Text == text).Skip(skip))
             {
                 for (Element parent = label; parent != null; parent = parent.Parent)
                 {

@@ -100,9 +100,10 @@ namespace MobileUserPanel.Core.ViewModels
 
         public override Task Initialize()
         {
+            // The type is set once the inverter's settings arrive, and that change shows their section.
             CommunicationModel = new InverterCommunicationModel
             {
-                SelectedCommunicationType = InverterSetupCommunicationType.Ethernet
+                SelectedCommunicationType = InverterSetupCommunicationType.NotSet
             };
 
             // Stays busy until the settings response arrives;
