@@ -41,8 +41,9 @@ namespace MobileUserPanel.Tests
             Assert.True(phone.WaitFor(() => phone.Screen().Contains(name)));
             phone.Tap("Stop Scan");
             phone.Tap(name);
-            Assert.True(phone.WaitFor(() => Phone.CurrentPage is Core.Pages.DashboardPage));
-            phone.Settle(500);
+            // The dashboard's content follows the first state read.
+            Assert.True(phone.WaitFor(() => (Find<Core.Views.DecideDashboardContentByStateView>()?.BindingContext as Core.ViewModels.DecideDashboardContentByStateViewModel)?.ViewToLoad != null));
+            phone.Settle(300);
             return phone;
         }
 

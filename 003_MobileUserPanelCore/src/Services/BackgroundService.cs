@@ -314,19 +314,21 @@ namespace MobileUserPanel.Core.Services
         {
             // The pause uses the user's chosen refresh interval, or 1000 ms when none is set. For
             // example, null waits 1 s, while 5000 waits 5 s.
+            // During the pause the chain is idle, so a command added meanwhile starts at once.
+            this.taskIsRunning = false;
             await Task.Delay(this.RefreshValuesTimeInMiliseconds ?? ProcessSecondaryQueueTimeInMilliseconds);
 
-            // If new primary commands arrived during the pause, they run first and the refresh
-            // batch stays in the secondary queue for the next turn.
-            if (this.CommandQueue.Count == 0)
+            // If new primary commands arrived during the pause, their own chain runs them and the
+            // refresh batch is skipped for this turn.
+            if (this.CommandQueue.Count == 0 && !this.taskIsRunning)
             {
+                this.taskIsRunning = true;
                 // The refresh commands become the primary queue. As each one is dequeued it is put
                 // back into the new secondary queue, which makes refreshing repeat indefinitely.
                 this.CommandQueue = this.SecondaryCommandQueue;
                 this.SecondaryCommandQueue = new ConcurrentQueue<InverterCommand>();
+                await this.StartProcessing();
             }
-
-            await this.StartProcessing();
         }
 
         /// <summary>

@@ -131,7 +131,12 @@ namespace Syncfusion.ListView.XForms
                 if (LoadMoreOption == LoadMoreOption.Manual && LoadMoreCommand != null)
                     items.Children.Add(new Button { Text = "Load more", Command = new Command(LoadMore) });
                 else if (LoadMoreOption != LoadMoreOption.None && LoadMoreCommand != null && !IsBusy)
-                    LoadMore(); // the end of the list is in view: Auto loads by itself
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        // Once the list is on screen, its end is in view: Auto loads by itself.
+                        if (LoadMoreOption != LoadMoreOption.Manual && !IsBusy)
+                            LoadMore();
+                    });
             }
 
             if (Device.IsInvokeRequired)
