@@ -192,10 +192,19 @@ namespace Stubs.Launcher
         public bool Set(string name, string value)
         {
             var visible = Visible().ToList();
+            var skip = 0;
+            var hash = name.LastIndexOf(" #", StringComparison.Ordinal);
+            if (hash > 0 && int.TryParse(name.Substring(hash + 2), out var nth))
+            {
+                // The nth field after the label.
+                skip = nth - 1;
+                name = name.Substring(0, hash);
+            }
+
             var index = visible.FindIndex(e => e is Label l && l.Text == name || e is Entry en && en.Placeholder == name || e is Picker p && p.Title == name);
             if (index < 0)
                 return false;
-            var field = visible.Skip(index).FirstOrDefault(e => e is Entry || e is Editor || e is Switch || e is Picker || e is DatePicker || e is TimePicker || e is SfNumericUpDown);
+            var field = visible.Skip(index).Where(e => e is Entry || e is Editor || e is Switch || e is Picker || e is DatePicker || e is TimePicker || e is SfNumericUpDown).Skip(skip).FirstOrDefault();
             switch (field)
             {
                 case Entry entry:

@@ -9,7 +9,7 @@ namespace MobileUserPanel.Tests
     [Collection("app")]
     public class GridSettingsTests
     {
-        private const string Level20 = "1234-5678-9012-3456";
+        private const string Level20 = "1234567890-2345678901-3456789012-4000000000";
 
         private static Phone OpenPage(string page, string password)
         {
@@ -51,7 +51,7 @@ namespace MobileUserPanel.Tests
         [InlineData("Actual voltage monitoring title", "Level 1", "[number 80]", "75", "900/0", "75", Level20)]
         [InlineData("Power reduction over frequency", "Start frequency", "[number 50.2]", "50.3", "1204/0", "50.3", Level20)]
         [InlineData("Power reduction over voltage", "Lock in threshold", "[number 110]", "112", "1212/0", "112", Level20)]
-        [InlineData("Fault ride through title", "K factor", "[number 2]", "3", "974/0", "3", "31-32-33-34")]
+        [InlineData("Fault ride through title", "K factor", "[number 2]", "3", "974/0", "3", "3000000001-3000000002-3000000003-3000000004")]
         public void Each_page_shows_the_inverter_values_and_saves_a_change(string page, string field, string shown, string value, string parameter, string stored, string password)
         {
             var phone = OpenPage(page, password);

@@ -30,7 +30,7 @@ namespace MobileUserPanel.Tests
         [Fact]
         public void Country_page_shows_the_inverter_country_and_saves_another()
         {
-            Settings.PasswordSetting = "1234-5678-9012-3456";
+            Settings.PasswordSetting = "1234567890-2345678901-3456789012-4000000000";
             var phone = TestApp.Connected();
             TestApp.Menu(phone, "Grid Settings");
             Assert.True(Shows(phone, "Country settings title"));

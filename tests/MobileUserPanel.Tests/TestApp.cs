@@ -23,9 +23,10 @@ namespace MobileUserPanel.Tests
         internal static void KeepSettingsApart() =>
             Environment.SetEnvironmentVariable("MOBILEUSERPANEL_SETTINGS", Path.Combine(Path.GetTempPath(), $"mobileuserpanel-tests-{Guid.NewGuid():N}.txt"));
 
-        public static Phone Start(bool withInverters = true, bool autoconnect = false, Action<List<SimulatedInverter>> arrange = null)
+        public static Phone Start(bool withInverters = true, bool? autoconnect = false, Action<List<SimulatedInverter>> arrange = null)
         {
-            Settings.InverterAutoconnect = autoconnect;
+            if (autoconnect.HasValue)
+                Settings.InverterAutoconnect = autoconnect.Value;
             var file = Path.GetTempFileName();
             File.WriteAllText(file, withInverters ? File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "inverters.json")) : "{\"inverters\": []}");
             var phone = new Phone();

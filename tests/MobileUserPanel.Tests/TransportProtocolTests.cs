@@ -39,7 +39,7 @@ namespace MobileUserPanel.Tests
         [Fact]
         public async Task Set_then_get_gives_the_stored_value()
         {
-            foreach (var (index, part) in new[] { "1234", "5678", "9012", "3456" }.Select((p, i) => (i, p)))
+            foreach (var (index, part) in new[] { "1234567890", "2345678901", "3456789012", "4000000000" }.Select((p, i) => (i, p)))
                 await Send($"DORBETEC.SetParameter 2003, {index}, {part}");
 
             Assert.Equal("50.35", (await Send("DORBETEC.SetParameter 1204, 0, 50.35")).ResultText);
