@@ -37,6 +37,8 @@ namespace Stubs.Launcher
             foreach (var dialog in ConsoleUserDialogs.Open)
                 dialog.Answer(false);
             Mvx.ClearAll();
+            // The phone has a documents folder for the app (.NET reports none until it exists).
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "Documents"));
             Inverters = inRange = SimulatedInverter.Load(inverterFile);
             arrange?.Invoke(Inverters);
             var adapter = (Adapter)CrossBluetoothLE.Current.Adapter;

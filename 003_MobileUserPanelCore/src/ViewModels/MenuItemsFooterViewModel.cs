@@ -37,12 +37,16 @@ namespace MobileUserPanel.Core.ViewModels
                 {
                     new MobileUserPanel.Core.Models.MenuItem(MenuItemType.Settings),
                     new MobileUserPanel.Core.Models.MenuItem(MenuItemType.CustomCommands),
+                    new MobileUserPanel.Core.Models.MenuItem(MenuItemType.Logs),
+                    new MobileUserPanel.Core.Models.MenuItem(MenuItemType.About),
                 };
             }
 
             return new ObservableCollection<MobileUserPanel.Core.Models.MenuItem>
             {
                 new MobileUserPanel.Core.Models.MenuItem(MenuItemType.Settings),
+                new MobileUserPanel.Core.Models.MenuItem(MenuItemType.Logs),
+                new MobileUserPanel.Core.Models.MenuItem(MenuItemType.About),
             };
         }
 

@@ -74,6 +74,9 @@ namespace MobileUserPanel.Core.ViewModels
                         case MenuItemType.DiscoverInverter:
                             await this.mvxNavigationService.Navigate(typeof(DiscoverInverterViewModel));
                             break;
+                        case MenuItemType.TempOperationsWithFiles:
+                            await this.mvxNavigationService.Navigate(typeof(FileOperationsViewModel));
+                            break;
                         case MenuItemType.Disconnect:
                             // Disconnect is not awaited, so the change below is raised with the
                             // current view while the disconnect and navigation are still running.
@@ -141,6 +144,7 @@ namespace MobileUserPanel.Core.ViewModels
                         new Models.MenuItem(MenuItemType.InverterDetails),
                         new Models.MenuItem(MenuItemType.ErrorList),
                         new Models.MenuItem(MenuItemType.TempHistory),
+                        new Models.MenuItem(MenuItemType.TempOperationsWithFiles),
                     };
                 }
                 else

@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Linq;
+using Acr.UserDialogs;
+using MobileUserPanel.Core.Pages;
+using MobileUserPanel.Core.Views;
+using Stubs.Launcher;
+using Xunit;
+
+namespace MobileUserPanel.Tests
+{
+    [Collection("app")]
+    public class OtherScreensTests
+    {
+        private static Dialog Dialog(Phone phone)
+        {
+            Assert.True(phone.WaitFor(() => ConsoleUserDialogs.Open.Any()));
+            var dialog = ConsoleUserDialogs.Open.First();
+            dialog.Answer(true);
+            return dialog;
+        }
+
+        [Fact]
+        public void File_operations_create_list_load_and_delete_a_file()
+        {
+            var phone = TestApp.Connected();
+            TestApp.Menu(phone, "Operations With Files");
+            Assert.True(phone.WaitFor(() => Phone.CurrentPage is FileOperationsPage));
+            var name = $"mup-{Guid.NewGuid():N}.txt";
+
+            phone.Tap("Create");
+            Assert.Equal("Add File", Dialog(phone).Message);
+
+            phone.Set("File name", name);
+            phone.Set("File content", "hello inverter");
+            phone.Tap("Create");
+            phone.Tap("List");
+            Assert.Contains(name, Dialog(phone).Message);
+
+            phone.Tap("Load");
+            Assert.Equal("hello inverter", Dialog(phone).Message.Trim());
+
+            phone.Tap("Delete");
+            phone.Tap("List");
+            Assert.DoesNotContain(name, Dialog(phone).Message);
+        }
+
+        [Fact]
+        public void About_logs_and_the_configuration_entries_open_their_screens()
+        {
+            var phone = TestApp.Connected();
+            foreach (var (item, view) in new[] { ("About", typeof(AboutView)), ("Logs", typeof(ApplicationLogsView)), ("Grid Settings #4", typeof(ImportSettingsView)), ("Grid Settings #5", typeof(ExportSettingsView)) })
+            {
+                Assert.True(TestApp.Menu(phone, item), item);
+                Assert.True(phone.WaitFor(() => Phone.Visible().Any(e => e.GetType() == view)), item);
+            }
+
+            TestApp.Menu(phone, "About");
+            Assert.True(phone.WaitFor(() => phone.Screen().Split('\n').Contains("Version 1.13.6")));
+        }
+    }
+}
