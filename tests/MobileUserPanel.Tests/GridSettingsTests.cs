@@ -22,14 +22,6 @@ namespace MobileUserPanel.Tests
             return phone;
         }
 
-        private static string Dialog(Phone phone)
-        {
-            // A save that is not confirmed fails when its guard time, two seconds a value, is over.
-            Assert.True(phone.WaitFor(() => ConsoleUserDialogs.Open.Any(), 30000));
-            var message = ConsoleUserDialogs.Open.First().Message;
-            ConsoleUserDialogs.Open.ToList().ForEach(d => d.Answer(true));
-            return message;
-        }
 
         [Fact]
         public void The_list_shows_the_functions_the_inverter_reports()
@@ -61,7 +53,7 @@ namespace MobileUserPanel.Tests
             Assert.True(phone.Set(field, value));
             Assert.True(phone.Tap("Save"));
 
-            Assert.Equal("Save values succeeded", Dialog(phone));
+            Assert.Equal("Save values succeeded", TestApp.Dialog(phone));
             Assert.Equal(stored, phone.Inverters[0].Data.Parameters[parameter]);
         }
 
@@ -71,12 +63,12 @@ namespace MobileUserPanel.Tests
             var phone = OpenPage("Fault ride through title", Level20);
             phone.Set("K factor", "3");
             phone.Tap("Save");
-            Assert.Equal("Not required password level warning", Dialog(phone));
+            Assert.Equal("Not required password level warning", TestApp.Dialog(phone));
             Assert.Equal("2", phone.Inverters[0].Data.Parameters["974/0"]);
 
             phone = OpenPage("Feed in conditions title", string.Empty);
             phone.Tap("Save");
-            Assert.Equal("Not required password level warning", Dialog(phone));
+            Assert.Equal("Not required password level warning", TestApp.Dialog(phone));
         }
 
         [Fact]
@@ -85,7 +77,7 @@ namespace MobileUserPanel.Tests
             var phone = OpenPage("Feed in conditions title", Level20);
             phone.Set("Connection time after grid fault", "900");
             phone.Tap("Save");
-            Assert.Equal("Save values failed", Dialog(phone));
+            Assert.Equal("Save values failed", TestApp.Dialog(phone));
             Assert.Equal("600", phone.Inverters[0].Data.Parameters["1501/1"]);
         }
     }

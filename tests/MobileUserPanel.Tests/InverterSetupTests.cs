@@ -12,13 +12,6 @@ namespace MobileUserPanel.Tests
     [Collection("app")]
     public class InverterSetupTests
     {
-        private static string Dialog(Phone phone, int milliseconds = 20000)
-        {
-            Assert.True(phone.WaitFor(() => ConsoleUserDialogs.Open.Any(), milliseconds));
-            var message = ConsoleUserDialogs.Open.First().Message;
-            ConsoleUserDialogs.Open.ToList().ForEach(d => d.Answer(true));
-            return message;
-        }
 
         private static bool Shows(Phone phone, string text)
         {
@@ -45,7 +38,7 @@ namespace MobileUserPanel.Tests
             phone.Set("Grid voltage", "380V / 220V");
             phone.Tap("Save");
 
-            Assert.Equal("Values saved correctly", Dialog(phone));
+            Assert.Equal("Values saved correctly", TestApp.Dialog(phone));
             var inverter = phone.Inverters[0].Data;
             Assert.Equal(("Brazil", "ABNT NBR 16149", "220"), (inverter.Country, inverter.GridCode, inverter.Parameters["601/0"]));
         }
@@ -60,7 +53,7 @@ namespace MobileUserPanel.Tests
             Assert.True(Shows(phone, "IP address"));
             Phone.Visible().SkipWhile(e => !(e is Label l && l.Text == "IP address")).OfType<Entry>().ElementAt(3).Text = "20";
             phone.Tap("Save");
-            Assert.Equal("Values saved correctly", Dialog(phone));
+            Assert.Equal("Values saved correctly", TestApp.Dialog(phone));
 
             phone.Set("Communication type", "RS485");
             Assert.True(Shows(phone, "Bus address"));
@@ -68,7 +61,7 @@ namespace MobileUserPanel.Tests
             phone.Set("Baud rate", "115200");
             phone.Set("Parity", "Even");
             phone.Tap("Save");
-            Assert.Equal("Values saved correctly", Dialog(phone));
+            Assert.Equal("Values saved correctly", TestApp.Dialog(phone));
 
             var parameters = phone.Inverters[0].Data.Parameters;
             Assert.Equal(new[] { "0", "20", "7", "115200", "2" }, new[] { "417/0", "410/3", "406/0", "420/0", "421/0" }.Select(p => parameters[p]));
@@ -84,7 +77,7 @@ namespace MobileUserPanel.Tests
             phone.Set("Time", "10:30:00");
             phone.Tap("Save");
 
-            Assert.Equal("Values saved correctly", Dialog(phone));
+            Assert.Equal("Values saved correctly", TestApp.Dialog(phone));
             Assert.Contains(phone.Inverters[0].Received, c => c == "DORBETEC.SetTime \"01.02.2026 10:30:00\"");
         }
 

@@ -12,13 +12,6 @@ namespace MobileUserPanel.Tests
     [Collection("app")]
     public class OtherScreensTests
     {
-        private static Dialog Dialog(Phone phone)
-        {
-            Assert.True(phone.WaitFor(() => ConsoleUserDialogs.Open.Any()));
-            var dialog = ConsoleUserDialogs.Open.First();
-            dialog.Answer(true);
-            return dialog;
-        }
 
         [Fact]
         public void File_operations_create_list_load_and_delete_a_file()
@@ -29,20 +22,20 @@ namespace MobileUserPanel.Tests
             var name = $"mup-{Guid.NewGuid():N}.txt";
 
             phone.Tap("Create");
-            Assert.Equal("Add File", Dialog(phone).Message);
+            Assert.Equal("Add File", TestApp.Dialog(phone));
 
             phone.Set("File name", name);
             phone.Set("File content", "hello inverter");
             phone.Tap("Create");
             phone.Tap("List");
-            Assert.Contains(name, Dialog(phone).Message);
+            Assert.Contains(name, TestApp.Dialog(phone));
 
             phone.Tap("Load");
-            Assert.Equal("hello inverter", Dialog(phone).Message.Trim());
+            Assert.Equal("hello inverter", TestApp.Dialog(phone).Trim());
 
             phone.Tap("Delete");
             phone.Tap("List");
-            Assert.DoesNotContain(name, Dialog(phone).Message);
+            Assert.DoesNotContain(name, TestApp.Dialog(phone));
         }
 
         [Fact]

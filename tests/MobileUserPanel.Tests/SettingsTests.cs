@@ -11,13 +11,6 @@ namespace MobileUserPanel.Tests
     [Collection("app")]
     public class SettingsTests
     {
-        private static string Dialog(Phone phone, int milliseconds = 10000)
-        {
-            Assert.True(phone.WaitFor(() => ConsoleUserDialogs.Open.Any(), milliseconds));
-            var message = ConsoleUserDialogs.Open.First().Message;
-            ConsoleUserDialogs.Open.ToList().ForEach(d => d.Answer(true));
-            return message;
-        }
 
         private static Phone PasswordPage()
         {
@@ -42,14 +35,14 @@ namespace MobileUserPanel.Tests
         {
             var phone = PasswordPage();
             Enter(phone, "1234567890", "2345678901", "3456789012", "4000000000");
-            Assert.Equal("Password saved success", Dialog(phone));
+            Assert.Equal("Password saved success", TestApp.Dialog(phone));
             Assert.True(phone.WaitFor(() => phone.Screen().Contains("ServicePartner")));
             Assert.Equal(20, Settings.PasswordLevelSetting);
             Assert.Equal("1234567890-2345678901-3456789012-4000000000", Settings.PasswordSetting);
 
             phone = PasswordPage();
             Enter(phone, "1234567890", "2345678901", "3456789012", "4000000001");
-            Assert.Equal("Wrong password", Dialog(phone));
+            Assert.Equal("Wrong password", TestApp.Dialog(phone));
         }
 
         [Fact]

@@ -48,6 +48,18 @@ namespace MobileUserPanel.Tests
             return phone;
         }
 
+        /// <summary>
+        /// Waits for a dialog, closes it with OK and gives its message. The wait is long because a
+        /// save that is not confirmed fails only when its guard time, two seconds a value, is over.
+        /// </summary>
+        public static string Dialog(Phone phone, int milliseconds = 30000)
+        {
+            Assert.True(phone.WaitFor(() => Acr.UserDialogs.ConsoleUserDialogs.Open.Any(), milliseconds));
+            var message = Acr.UserDialogs.ConsoleUserDialogs.Open.First().Message;
+            Acr.UserDialogs.ConsoleUserDialogs.Open.ToList().ForEach(d => d.Answer(true));
+            return message;
+        }
+
         /// <summary>Taps a drawer item, opening the drawer first when it is closed.</summary>
         public static bool Menu(Phone phone, string item)
         {
