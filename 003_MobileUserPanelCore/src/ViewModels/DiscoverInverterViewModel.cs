@@ -149,6 +149,7 @@ namespace MobileUserPanel.Core.ViewModels
         private async Task Connect()
         {
             await this.mvxNavigationService.Navigate(new DashboardViewModel());
+            UserDialogs.Instance.HideLoading();
         }
 
         private async Task<bool> ConnectToDevice()
