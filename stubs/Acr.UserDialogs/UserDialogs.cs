@@ -86,9 +86,6 @@ namespace Acr.UserDialogs
         /// <summary>What the loading indicator says while it shows, else null.</summary>
         public static string LoadingText { get; private set; }
 
-        /// <summary>Every toast shown, oldest first.</summary>
-        public static List<string> Toasts { get; } = new List<string>();
-
         public IDisposable Alert(string message, string title = null, string okText = null)
         {
             var dialog = Show(new Dialog(title, message, okText, null));
@@ -117,7 +114,6 @@ namespace Acr.UserDialogs
 
         public IDisposable Toast(string title, TimeSpan? dismissTimer = null)
         {
-            Toasts.Add(title);
             Console.WriteLine($"(toast) {title}");
             return new Closer(() => { });
         }

@@ -1,7 +1,6 @@
 // Stand-in for the phone (not available here): starts the app, then shows the screen after each
 // typed line. Lines: tap TEXT | set LABEL = VALUE | answer BUTTON | back | wait MS | quit.
 using System;
-using System.Threading;
 using Xamarin.Forms.Platform.Android;
 
 namespace Stubs.Launcher
@@ -16,15 +15,13 @@ namespace Stubs.Launcher
             string line;
             while ((line = Console.ReadLine()) != null)
             {
-                string screen = null;
                 var running = true;
                 MainThread.Current.BeginInvoke(() => running = phone.Execute(line));
                 phone.Settle(1500);
                 if (!running)
                     return;
-                screen = phone.Screen();
                 Console.WriteLine("----");
-                Console.WriteLine(screen);
+                Console.WriteLine(phone.Screen());
             }
         }
     }

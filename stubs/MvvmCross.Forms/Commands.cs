@@ -13,7 +13,6 @@ namespace MvvmCross.Commands
 
     public interface IMvxAsyncCommand : IMvxCommand
     {
-        Task ExecuteAsync(object parameter = null);
     }
 
     public class MvxCommand<T> : IMvxCommand
@@ -50,15 +49,10 @@ namespace MvvmCross.Commands
 
     public class MvxAsyncCommand : MvxCommand, IMvxAsyncCommand
     {
-        private readonly Func<Task> execute;
-
         public MvxAsyncCommand(Func<Task> execute, Func<bool> canExecute = null)
             : base(() => execute(), canExecute)
         {
-            this.execute = execute;
         }
-
-        public Task ExecuteAsync(object parameter = null) => execute();
     }
 }
 

@@ -58,8 +58,6 @@ namespace Plugin.BLE.Abstractions.Contracts
 
         int ScanTimeout { get; set; }
 
-        bool IsScanning { get; }
-
         IList<IDevice> ConnectedDevices { get; }
 
         Task StartScanningForDevicesAsync();

@@ -19,20 +19,14 @@ namespace Plugin.BLE
 
     public class BluetoothLE : IBluetoothLE
     {
-        private BluetoothState state = BluetoothState.On;
-
-        public event EventHandler<BluetoothStateChangedArgs> StateChanged;
-
-        public BluetoothState State
+        /// <summary>The simulated phone's Bluetooth stays on, so its state never changes.</summary>
+        public event EventHandler<BluetoothStateChangedArgs> StateChanged
         {
-            get => state;
-            set
-            {
-                var old = state;
-                state = value;
-                StateChanged?.Invoke(this, new BluetoothStateChangedArgs(old, value));
-            }
+            add { }
+            remove { }
         }
+
+        public BluetoothState State => BluetoothState.On;
 
         public bool IsOn => State == BluetoothState.On;
 
@@ -53,8 +47,6 @@ namespace Plugin.BLE
         public List<Peripheral> Peripherals { get; } = new List<Peripheral>();
 
         public int ScanTimeout { get; set; } = 10000;
-
-        public bool IsScanning => scan != null;
 
         public IList<IDevice> ConnectedDevices => Peripherals.Where(p => p.State == DeviceState.Connected).Cast<IDevice>().ToList();
 
