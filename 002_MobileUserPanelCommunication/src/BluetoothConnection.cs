@@ -59,6 +59,8 @@ namespace MobileUserPanel.Communication
 
         public bool Connected => Device.State == DeviceState.Connected;
 
+        public string DeviceName => Device.Name;
+
         public int TimeoutInMiliseconds
         {
             // Zero means unset, so an unset or zero timeout falls back to 1000 ms.

@@ -45,6 +45,7 @@ namespace MobileUserPanel.Tests
             var phone = TestApp.Connected("INV-0002");
             Assert.True(phone.WaitFor(() => TestApp.Find<Xamarin.Forms.Label>(l => l.Text == "INV-0002") != null));
             Assert.Equal(DeviceState.Connected, phone.Inverters[1].Peripheral.State);
+            Assert.Equal(("INV-0002", "PV2"), (ApplicationHelper.Connection.DeviceName, Core.ViewModels.InverterTypeDetailsViewModel.InverterType));
             Assert.Null(ConsoleUserDialogs.LoadingText);
 
             phone.Tap("ic_menu.png");

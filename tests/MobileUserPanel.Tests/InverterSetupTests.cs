@@ -47,6 +47,9 @@ namespace MobileUserPanel.Tests
         public void Communication_settings_save_the_address_and_serial_settings()
         {
             var phone = TestApp.Connected();
+            // From another entry of the same menu: the date page is told it leaves, not the new one.
+            TestApp.Menu(phone, "Country Settings");
+            Assert.True(Shows(phone, "[date "));
             TestApp.Menu(phone, "Grid Settings #2");
             Assert.True(Shows(phone, "[picker : DHCP of DHCP | Manual]"));
             phone.Set("Ethernet communication type", "Manual");

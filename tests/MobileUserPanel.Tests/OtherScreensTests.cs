@@ -39,10 +39,10 @@ namespace MobileUserPanel.Tests
         }
 
         [Fact]
-        public void About_logs_and_the_configuration_entries_open_their_screens()
+        public void About_and_logs_open_their_screens()
         {
             var phone = TestApp.Connected();
-            foreach (var (item, view) in new[] { ("About", typeof(AboutView)), ("Logs", typeof(ApplicationLogsView)), ("Grid Settings #4", typeof(ImportSettingsView)), ("Grid Settings #5", typeof(ExportSettingsView)) })
+            foreach (var (item, view) in new[] { ("About", typeof(AboutView)), ("Logs", typeof(ApplicationLogsView)) })
             {
                 Assert.True(TestApp.Menu(phone, item), item);
                 Assert.True(phone.WaitFor(() => Phone.Visible().Any(e => e.GetType() == view)), item);

@@ -183,6 +183,8 @@ namespace MobileUserPanel.Core.ViewModels
                             this.connection = new BluetoothConnection(this.adapter, device.Device, delay);
                         }
 
+                        ApplicationHelper.Connection = (BluetoothConnection)this.connection;
+
                         return await this.connection.Connect();
                     }
                 }
@@ -213,6 +215,17 @@ namespace MobileUserPanel.Core.ViewModels
 
                 if (result)
                 {
+                    // The inverter type is taken from the text after the first underscore of the
+                    // enum name.
+                    if (ApplicationHelper.Connection.DeviceName.Contains("DorbetecMono"))
+                    {
+                        InverterTypeDetailsViewModel.InverterType = InverterType.DorbetecMono.ToString().Split('_')[1];
+                    }
+                    else
+                    {
+                        InverterTypeDetailsViewModel.InverterType = InverterType.DorbetecPV100_PV2.ToString().Split('_')[1];
+                    }
+
                     // Navigates only after the communication service has started; otherwise it
                     // shows the same error as a failed connect.
                     if(this.RegisterConnectionAndService())

@@ -38,8 +38,13 @@ namespace MobileUserPanel.Core.ViewModels
         //nach dem Befehl RESET kommt zurück Return Value 1
         //nach dem Befehl GetState kommt zurück Return Value 9
         private const int ResponseForSuccessfullInverterSettingsReset = 1;
+        /// <summary>
+        /// The duplicate "GetData" key in this initializer uses the indexer, so the second entry
+        /// overwrites the first instead of throwing.
+        /// </summary>
         private readonly Dictionary<string, string> commands = new Dictionary<string, string>
         {
+            ["GetData"] = "DORBETEC.DATLOG_GetData 1510272000, 1510329060 , {501}",
             ["GetData"] = "DORBETEC.DATLOG_GetData 1510272000, 1510329060 , {501}",
             ["GetLastError"] = string.Format("DORBETEC.ERROR_GetLastErrors {0}", string.Empty),
             ["GetCommandList"] = "DORBETEC.GetCommandList",

@@ -269,8 +269,7 @@ namespace MobileUserPanel.Core.ViewModels
             {
                 // Options with no page mapping are ignored. An option can set both a page entry
                 // and the frequency type.
-                if (DeratingsGridOptionsConstants.Mapping.ContainsKey(option)
-                    && !this.GridSettingsList.Any(setting => setting.ViewModel == DeratingsGridOptionsConstants.Mapping[option].ViewModel))
+                if (DeratingsGridOptionsConstants.Mapping.ContainsKey(option))
                 {
                     lock (this.mutex)
                     {

@@ -85,7 +85,7 @@ namespace MobileUserPanel.Core.ViewModels
             // alert is shown; IsBusy is left as it is here.
             backgroundService.StopProcessing();
             OnErrorOccurred();
-            UserDialogs.Instance.Alert(Resources.GridSettingsBase.SaveValues_Failed);
+            UserDialogs.Instance.Alert(Resources.Messages.SaveValues_Failed);
         }
     }
 }

@@ -208,7 +208,7 @@ namespace MobileUserPanel.Core.ViewModels
         {
             // The old detail view is told it is disappearing before menuType changes, because once
             // menuType changes the getter reports the new menu's view.
-            this.ViewToLoad?.ViewModel?.ViewDisappearing();
+            this.viewToLoad?.ViewModel?.ViewDisappearing();
             this.menuType = selectedMenuType;
             this.ViewToLoad = view;
             // Initialize and ViewAppearing run on every selection, including a fresh model built

@@ -29,8 +29,7 @@ namespace MobileUserPanel.Core.ViewModels
         /// <returns>The menu items based on menu type and settings.</returns>
         protected override ObservableCollection<Models.MenuItem> GetMenuItemsBasedOnMenuTypeAndCurrentPage()
         {
-            // On the dashboard the footer adds custom commands; on other pages only settings is
-            // shown.
+            // Settings, logs and about on every page; on the dashboard custom commands as well.
             if (this.CurrentPage == ContentPage.DashboardPage)
             {
                 return new ObservableCollection<MobileUserPanel.Core.Models.MenuItem>

@@ -55,9 +55,6 @@ namespace MobileUserPanel.Core.ViewModels
                 new MenuItem(MenuItemType.GridSettings),
                 new MenuItem(MenuItemType.CommunicationSettings),
                 new MenuItem(MenuItemType.DateTimeSettings),
-                new MenuItem(MenuItemType.UpdateFirmware),
-                new MenuItem(MenuItemType.ImportSettings),
-                new MenuItem(MenuItemType.ExportSettings),
             };
         }
 
