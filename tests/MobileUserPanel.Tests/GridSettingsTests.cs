@@ -40,7 +40,7 @@ namespace MobileUserPanel.Tests
         [InlineData("Power ramp title", "Ramp time after grid connection", "[number 60.000]", "90", "1201/1", "90000", Level20)]
         [InlineData("Reactive power title", "Device specific offset label", "[number 0]", "5", "1022/0", "5", Level20)]
         [InlineData("Actual frequency monitoring title", "Level 1", "[number -2.5]", "-3.2", "904/0", "-3.2", Level20)]
-        [InlineData("Actual voltage monitoring title", "Level 1", "[number 80]", "75", "900/0", "75", Level20)]
+        [InlineData("Actual voltage monitoring title", "Maximum Voltage", "[number 115]", "118", "902/0", "118", Level20)]
         [InlineData("Power reduction over frequency", "Start frequency", "[number 50.2]", "50.3", "1204/0", "50.3", Level20)]
         [InlineData("Power reduction over voltage", "Lock in threshold", "[number 110]", "112", "1212/0", "112", Level20)]
         [InlineData("Fault ride through title", "K factor", "[number 2]", "3", "974/0", "3", "3000000001-3000000002-3000000003-3000000004")]
@@ -48,7 +48,7 @@ namespace MobileUserPanel.Tests
         {
             var phone = OpenPage(page, password);
             var screen = phone.Screen().Split('\n').ToList();
-            Assert.Equal(shown, screen[screen.IndexOf(field) + (screen[screen.IndexOf(field) + 1] == field ? 2 : 1)]);
+            Assert.Equal(shown, screen.Skip(screen.IndexOf(field)).First(line => line.StartsWith("[number")));
 
             Assert.True(phone.Set(field, value));
             Assert.True(phone.Tap("Save"));
