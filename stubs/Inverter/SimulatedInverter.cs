@@ -303,12 +303,13 @@ namespace Stubs.Inverter
             "{" + string.Join(",", records.Select(r => $"{{{r.Number},{r.Name},{r.Id},0}}")) + "}";
 
         /// <summary>
-        /// Raised and cleared errors, newest first, numbered by age from 1: the first page holds the
-        /// newest twenty; "from, count" gives up to count entries whose number is at most from.
+        /// Raised and cleared errors, newest first, numbered by age from 0: the first page holds the
+        /// newest twenty; "from, count" gives up to count entries whose number is at most from, so
+        /// a request below the oldest answers empty.
         /// </summary>
         private string Errors(string[] arguments)
         {
-            var numbered = data.Errors.OrderBy(e => e.Time).Select((e, i) => (error: e, number: i + 1)).Reverse();
+            var numbered = data.Errors.OrderBy(e => e.Time).Select((e, i) => (error: e, number: i)).Reverse();
             if (arguments.Length == 2)
             {
                 if (!int.TryParse(arguments[0], out var from) || !int.TryParse(arguments[1], out var count))

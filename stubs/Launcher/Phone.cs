@@ -279,6 +279,12 @@ namespace Stubs.Launcher
                     Settle(int.TryParse(rest, out var ms) ? ms : 1000);
                     done = true;
                     break;
+                case "lose":
+                    // The link to the connected inverter drops, as when it goes out of range.
+                    var connected = Inverters.FirstOrDefault(i => i.Peripheral.State == Plugin.BLE.Abstractions.DeviceState.Connected);
+                    if (done = connected != null)
+                        ((Adapter)CrossBluetoothLE.Current.Adapter).LoseConnection(connected.Peripheral);
+                    break;
                 case "":
                     done = true;
                     break;

@@ -10,7 +10,8 @@ namespace MvvmCross.Forms.Views
         public IMvxViewModel ViewModel
         {
             get => BindingContext as IMvxViewModel;
-            set => BindingContext = value;
+            // A null view model is ignored, as MvvmCross does.
+            set => BindingContext = value ?? BindingContext;
         }
 
         protected override void OnAppearing()
@@ -31,7 +32,12 @@ namespace MvvmCross.Forms.Views
     public class MvxContentView : ContentView
     {
         public static readonly BindableProperty ViewModelProperty = BindableProperty.Create(nameof(ViewModel), typeof(IMvxViewModel), typeof(MvxContentView),
-            propertyChanged: (view, oldValue, newValue) => ((MvxContentView)view).BindingContext = newValue);
+            propertyChanged: (view, oldValue, newValue) =>
+            {
+                // A null view model is ignored, as MvvmCross does.
+                if (newValue != null)
+                    ((MvxContentView)view).BindingContext = newValue;
+            });
 
         public IMvxViewModel ViewModel
         {

@@ -22,7 +22,17 @@ namespace Plugin.Settings
     public static class CrossSettings
     {
         public static ISettings Current { get; } = new FileSettings(Environment.GetEnvironmentVariable("MOBILEUSERPANEL_SETTINGS")
-            ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "MobileUserPanel", "settings.txt"));
+            ?? Path.Combine(ApplicationData(), "MobileUserPanel", "settings.txt"));
+
+        /// <summary>
+        /// Without a home folder .NET names no application-data folder, and a relative path would
+        /// write into the working folder; the phone always has one, so the temp folder stands in.
+        /// </summary>
+        private static string ApplicationData()
+        {
+            var folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            return folder.Length > 0 ? folder : Path.GetTempPath();
+        }
     }
 
     /// <summary>One "key=value" line per setting.</summary>

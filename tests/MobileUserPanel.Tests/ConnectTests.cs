@@ -54,7 +54,7 @@ namespace MobileUserPanel.Tests
             Assert.Equal(DeviceState.Disconnected, phone.Inverters[1].Peripheral.State);
 
             phone = TestApp.Connected("INV-0001");
-            ((Adapter)CrossBluetoothLE.Current.Adapter).LoseConnection(phone.Inverters[0].Peripheral);
+            Assert.True(phone.Execute("lose") && phone.Inverters[0].Peripheral.State == DeviceState.Disconnected);
             Assert.True(phone.WaitFor(() => ConsoleUserDialogs.Open.Any(d => d.OkText == "Reconnect")));
             phone.Answer("Reconnect");
             Assert.True(phone.WaitFor(() => Phone.CurrentPage is DiscoverInverterPage));

@@ -33,6 +33,12 @@ namespace MobileUserPanel.Tests
             Assert.True(phone.WaitFor(() => phone.Screen().Contains("0E0028")));
             Assert.Contains("0E002B", phone.Screen()); // a temporary failure
             Assert.DoesNotContain("0E0030", phone.Screen()); // cleared, not raised
+            // Paging on past the oldest entry lists none twice.
+            phone.Tap("Load more");
+            phone.Settle(1000);
+            phone.Tap("Load more");
+            phone.Settle(1000);
+            Assert.Single(phone.Screen().Split('\n'), line => line == "900052");
             Assert.True(phone.Set("Temp failure label", "off"));
             Assert.True(phone.WaitFor(() => !phone.Screen().Contains("0E002B")));
 
@@ -41,6 +47,16 @@ namespace MobileUserPanel.Tests
             screen = phone.Screen();
             Assert.Contains("Phase_1_2_Imbalance_SG_Table_32737_Error_917544", screen);
             Assert.Contains("11/13/2023 18:26", screen);
+        }
+
+        [Fact]
+        public void An_empty_error_log_is_asked_for_once()
+        {
+            var phone = TestApp.Connected();
+            phone.Inverters[0].Data.Errors.Clear();
+            TestApp.Menu(phone, "Error List");
+            phone.Settle(2000);
+            Assert.Single(phone.Inverters[0].Received, c => c.StartsWith("DORBETEC.ERROR_GetErrors"));
         }
 
         [Fact]

@@ -54,6 +54,7 @@ namespace MobileUserPanel.Tests
             Assert.True(Shows(phone, "[picker : DHCP of DHCP | Manual]"));
             phone.Set("Ethernet communication type", "Manual");
             Assert.True(Shows(phone, "IP address"));
+            Assert.DoesNotContain("Must be a valid IP", phone.Screen());
             Phone.Visible().SkipWhile(e => !(e is Label l && l.Text == "IP address")).OfType<Entry>().ElementAt(3).Text = "20";
             phone.Tap("Save");
             Assert.Equal("Values saved correctly", TestApp.Dialog(phone));

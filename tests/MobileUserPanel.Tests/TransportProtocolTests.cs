@@ -53,7 +53,7 @@ namespace MobileUserPanel.Tests
 
             Assert.Equal(CommandStatus.Success, errors.ProcessCommandStatus);
             Assert.True(errors.ResultText.Length > 251);
-            Assert.StartsWith("{{9437266,1700180000,0,0,30,1},", errors.ResultText);
+            Assert.StartsWith("{{9437266,1700180000,0,0,29,1},", errors.ResultText);
             Assert.Equal(20, errors.ResultText.Split("},{").Length);
         }
 

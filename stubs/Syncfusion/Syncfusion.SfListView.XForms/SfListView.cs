@@ -12,9 +12,19 @@ namespace Syncfusion.Licensing
 {
     public static class SyncfusionLicenseProvider
     {
-        /// <summary>Checks nothing and keeps nothing.</summary>
+        private static bool reported;
+
+        /// <summary>
+        /// Refuses every key, as there is no valid key here, and says so once, as an unlicensed
+        /// copy of the library does; the controls keep working.
+        /// </summary>
         public static void RegisterLicense(string key)
         {
+            if (!reported)
+            {
+                reported = true;
+                Console.WriteLine("Syncfusion licence: the key is not valid; this application uses an unlicensed copy of the controls.");
+            }
         }
     }
 }
@@ -64,6 +74,10 @@ namespace Syncfusion.ListView.XForms
         public static readonly BindableProperty IsBusyProperty = Create(nameof(IsBusy), typeof(bool), false);
 
         private readonly StackLayout items = new StackLayout();
+
+        // Auto mode loads when the end of the list comes into view: once when first shown, and
+        // again only after items were added (null until the first load).
+        private int? countAtLastLoad;
 
         public SfListView()
         {
@@ -133,9 +147,12 @@ namespace Syncfusion.ListView.XForms
                 else if (LoadMoreOption != LoadMoreOption.None && LoadMoreCommand != null && !IsBusy)
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        // Once the list is on screen, its end is in view: Auto loads by itself.
-                        if (LoadMoreOption != LoadMoreOption.Manual && !IsBusy)
+                        var count = items.Children.Count;
+                        if (LoadMoreOption != LoadMoreOption.Manual && !IsBusy && (countAtLastLoad == null || count > countAtLastLoad))
+                        {
+                            countAtLastLoad = count;
                             LoadMore();
+                        }
                     });
             }
 
