@@ -5,7 +5,6 @@ using MobileUserPanel.Core.Helpers;
 using MobileUserPanel.Core.Pages;
 using MobileUserPanel.Core.Services;
 using MvvmCross;
-using Plugin.BLE;
 using Plugin.BLE.Abstractions;
 using Stubs.Launcher;
 using Xunit;

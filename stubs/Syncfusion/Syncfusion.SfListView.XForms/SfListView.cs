@@ -76,8 +76,8 @@ namespace Syncfusion.ListView.XForms
         private readonly StackLayout items = new StackLayout();
 
         // Auto mode loads when the end of the list comes into view: once when first shown, and
-        // again only after items were added (null until the first load).
-        private int? countAtLastLoad;
+        // again only after items were added.
+        private int countAtLastLoad = -1;
 
         public SfListView()
         {
@@ -148,7 +148,7 @@ namespace Syncfusion.ListView.XForms
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         var count = items.Children.Count;
-                        if (LoadMoreOption != LoadMoreOption.Manual && !IsBusy && (countAtLastLoad == null || count > countAtLastLoad))
+                        if (LoadMoreOption != LoadMoreOption.Manual && !IsBusy && count > countAtLastLoad)
                         {
                             countAtLastLoad = count;
                             LoadMore();
