@@ -51,6 +51,8 @@ namespace MobileUserPanel.Communication
 
         private List<byte[]> processedValues;
 
+        private readonly object valuesLock = new object();
+
         #endregion
 
         #region Properties
@@ -114,6 +116,10 @@ namespace MobileUserPanel.Communication
                 // dropped link.
                 ExecutingDisconnect = true;
                 await StopUpdate();
+                updateCharacteristic = null;
+                writeCharacteristic = null;
+                Characteristics = null;
+                service = null;
                 await adapter.DisconnectDeviceAsync(Device);
             }
             catch (Exception e)
@@ -209,12 +215,12 @@ namespace MobileUserPanel.Communication
         /// </summary>
         private bool CheckIfResultIsComplete(byte[] valueUpdated, bool firstPacket)
         {
-            // Later packets overwrite the length with their own second byte, which is payload
-            // rather than header.
-            lenght = valueUpdated[1];
+            // Only the first packet carries the length. In later packets the second byte is
+            // payload rather than header.
+            if (firstPacket) lenght = valueUpdated[1];
             var resultIsComplete = firstPacket
                 ? valueUpdated.Length - 2 == lenght
-                : valueUpdated.Length + resultValue.Length == lenght;
+                : valueUpdated.Length + resultValue.Length - 2 == lenght;
             if (firstPacket)
             {
                 // The first packet is kept whole, header included. Later packets are appended
@@ -242,27 +248,30 @@ namespace MobileUserPanel.Communication
             {
                 do
                 {
-                    // The first packet is the one that arrives while nothing has been accumulated
-                    // yet.
-                    var firstPacket = resultValue == null;
-
-                    if (updatedValuesList != null && updatedValuesList.Count != 0
-                                                  && updatedValuesList[0] != null)
+                    lock (valuesLock)
                     {
-                        // Drops each notification's leading byte before it is parsed.
-                        var valueUpdated = updatedValuesList[0].Skip(1)
-                            .ToArray();
-                        // A six-byte packet starting with 0x02 after the first packet ends the
-                        // read early, leaving the partial result as it is.
-                        if (valueUpdated.Length == 6 && valueUpdated[0] == 0x02 && !firstPacket)
+                        // The first packet is the one that arrives while nothing has been accumulated
+                        // yet.
+                        var firstPacket = resultValue == null;
+
+                        if (updatedValuesList != null && updatedValuesList.Count != 0
+                                                      && updatedValuesList[0] != null)
                         {
+                            // Drops each notification's leading byte before it is parsed.
+                            var valueUpdated = updatedValuesList[0].Skip(1)
+                                .ToArray();
+                            // A six-byte packet starting with 0x02 after the first packet ends the
+                            // read early, leaving the partial result as it is.
+                            if (valueUpdated.Length == 6 && valueUpdated[0] == 0x02 && !firstPacket)
+                            {
+                                updatedValuesList.RemoveAt(0);
+                                return;
+                            }
+
+                            if (!resultIsComplete) resultIsComplete = CheckIfResultIsComplete(valueUpdated, firstPacket);
+
                             updatedValuesList.RemoveAt(0);
-                            return;
                         }
-
-                        if (!resultIsComplete) resultIsComplete = CheckIfResultIsComplete(valueUpdated, firstPacket);
-
-                        updatedValuesList.RemoveAt(0);
                     }
 
                     // The timeout is measured from the start of reading, not from the last packet,
@@ -398,26 +407,29 @@ namespace MobileUserPanel.Communication
         private void UpdateCharacteristic_ValueUpdated(object sender,
             CharacteristicUpdatedEventArgs e)
         {
-            // A cancelled command wipes the partial reply so the next send starts clean.
-            if (CancelTaskRequested)
+            lock (valuesLock)
             {
-                updatedValuesList = null;
-                processedValues = new List<byte[]>();
-                resultValue = null;
-                lenght = 0;
-                return;
+                // A cancelled command wipes the partial reply so the next send starts clean.
+                if (CancelTaskRequested)
+                {
+                    updatedValuesList = null;
+                    processedValues = new List<byte[]>();
+                    resultValue = null;
+                    lenght = 0;
+                    return;
+                }
+
+                if (updatedValuesList == null)
+                    updatedValuesList = new List<byte[]>();
+
+                // A packet with the same bytes as one already received for this command is ignored.
+                // Two identical genuine packets would therefore lose the second one.
+                if (processedValues.Any(x => x.SequenceEqual(e.Characteristic.Value)))
+                    return;
+
+                processedValues.Add(e.Characteristic.Value);
+                updatedValuesList.Add(e.Characteristic.Value);
             }
-
-            if (updatedValuesList == null)
-                updatedValuesList = new List<byte[]>();
-
-            // A packet with the same bytes as one already received for this command is ignored.
-            // Two identical genuine packets would therefore lose the second one.
-            if (processedValues.Any(x => x.SequenceEqual(e.Characteristic.Value)))
-                return;
-
-            processedValues.Add(e.Characteristic.Value);
-            updatedValuesList.Add(e.Characteristic.Value);
         }
 
         #endregion

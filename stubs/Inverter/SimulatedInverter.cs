@@ -173,11 +173,11 @@ namespace Stubs.Inverter
             {
                 var size = Math.Min(NotificationPayload, stream.Count - sent);
                 var last = sent + size == stream.Count;
-                // The receiver takes a first packet that holds a whole telegram, a later packet whose
-                // second byte equals the bytes gathered so far, or a later six-byte packet starting
-                // with STX as the end: cut the packets so that none of these happens early.
+                // The receiver takes a first packet that holds a whole telegram, a later packet that
+                // brings the bytes gathered to the first telegram's length, or a later six-byte packet
+                // starting with STX as the end: cut the packets so that none of these happens early.
                 while (!last && (sent == 0 && size - 2 == stream[1]
-                    || sent > 0 && (stream[sent + 1] == sent + size || size == 6 && stream[sent] == 0x02)))
+                    || sent > 0 && (sent + size - 2 == stream[1] || size == 6 && stream[sent] == 0x02)))
                     size--;
                 yield return Prefixed(stream.Skip(sent).Take(size).ToArray());
                 sent += size;

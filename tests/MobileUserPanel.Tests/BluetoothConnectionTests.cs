@@ -48,6 +48,12 @@ namespace MobileUserPanel.Tests
             Assert.Equal(new byte[] { 1, 9, 8 }, written.Single());
             Assert.False(response.BluetoothTimeout);
             Assert.Equal(frame, response.Result);
+
+            // Without the closing empty telegram the reply ends when the length in its header is reached.
+            reply.RemoveAt(2);
+            response = await connection.Send(new byte[] { 9, 8 });
+            Assert.False(response.BluetoothTimeout);
+            Assert.Equal(frame, response.Result);
         }
 
         [Fact]
