@@ -31,7 +31,7 @@ namespace MobileUserPanel.Core.Behaviors
         private void Bindable_TextChanged(object sender, TextChangedEventArgs e)
         {
             var entry = sender as Entry;
-            if (entry.Text.Length == passwordPartLength && NextPasswordLastPartName != 0)
+            if (entry.Text?.Length == passwordPartLength && NextPasswordLastPartName != 0)
             {
                 entry.Unfocus();
                 entry.Parent.FindByName<Entry>(passwordFirstPartName + NextPasswordLastPartName).Focus();
