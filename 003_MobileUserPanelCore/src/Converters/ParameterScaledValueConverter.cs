@@ -21,9 +21,9 @@ namespace MobileUserPanel.Core.Converters
                 const int defaultDecimals = 1;
                 // Scales the raw value by the parameter's factor with 1 decimal.
                 displayValue = InverterParameterHelper.GetScaledValue(parameter: parameter, value: valueToFormat.Value * factor, scaleLevel: defaultDecimals);
-                // A non-positive scaled result falls back to the raw unscaled value, so scaled
-                // zero or negative numbers are never shown.
-                if (displayValue <= 0) displayValue = valueToFormat.Value;
+                // A zero scaled result falls back to the raw unscaled value, so a scaled
+                // zero is never shown.
+                if (displayValue == 0) displayValue = valueToFormat.Value;
             }
 
             // The invariant culture always gives a '.' decimal separator. A null value displays as
