@@ -37,7 +37,7 @@ namespace MobileUserPanel.Core.Helpers
                     fs.Write(info, 0, info.Length);
                     fs.Close();
                     // Toasts report the outcome because callers receive no return value.
-                    UserDialogs.Instance.Toast(Messages.File + fileName + Messages.CreateSuccess, new TimeSpan(3000));
+                    UserDialogs.Instance.Toast(Messages.File + fileName + Messages.CreateSuccess, TimeSpan.FromMilliseconds(3000));
                 }
                 else
                 {
@@ -46,7 +46,7 @@ namespace MobileUserPanel.Core.Helpers
                         streamWriter.WriteLine(content);
                         streamWriter.Close();
                     }
-                    UserDialogs.Instance.Toast(Messages.ContentAdded + fileName, new TimeSpan(3000));
+                    UserDialogs.Instance.Toast(Messages.ContentAdded + fileName, TimeSpan.FromMilliseconds(3000));
                 }
 
             }
@@ -54,7 +54,7 @@ namespace MobileUserPanel.Core.Helpers
             {
                 // Every exception is swallowed here. The user sees a toast, and the error goes to
                 // App Center.
-                UserDialogs.Instance.Toast(Messages.FileCreateError + fileName, new TimeSpan(3000));
+                UserDialogs.Instance.Toast(Messages.FileCreateError + fileName, TimeSpan.FromMilliseconds(3000));
                 Crashes.TrackError(ex, ErrorCatchingHelper.AddAdditionalInformation(nameof(FileHelper), nameof(CreateOrWriteInFile)));
             }
         }
@@ -72,17 +72,17 @@ namespace MobileUserPanel.Core.Helpers
                 if (File.Exists(ApplicationPath + "/" + fileName))
                 {
                     File.Delete(ApplicationPath + "/" + fileName);
-                    UserDialogs.Instance.Toast(Messages.File + fileName + Messages.DeleteSuccess, new TimeSpan(3000));
+                    UserDialogs.Instance.Toast(Messages.File + fileName + Messages.DeleteSuccess, TimeSpan.FromMilliseconds(3000));
                 }
                 else
                 {
-                    UserDialogs.Instance.Toast(Messages.File + fileName + Messages.NotExists, new TimeSpan(3000));
+                    UserDialogs.Instance.Toast(Messages.File + fileName + Messages.NotExists, TimeSpan.FromMilliseconds(3000));
                 }
 
             }
             catch (Exception ex)
             {
-                UserDialogs.Instance.Toast(Messages.FileDeleteError + fileName, new TimeSpan(3000));
+                UserDialogs.Instance.Toast(Messages.FileDeleteError + fileName, TimeSpan.FromMilliseconds(3000));
                 Crashes.TrackError(ex, ErrorCatchingHelper.AddAdditionalInformation(nameof(FileHelper), nameof(DeleteFile)));
             }
         }
@@ -123,7 +123,7 @@ namespace MobileUserPanel.Core.Helpers
             }
             catch (Exception ex)
             {
-                UserDialogs.Instance.Toast(Messages.LoadingError + fileName, new TimeSpan(3000));
+                UserDialogs.Instance.Toast(Messages.LoadingError + fileName, TimeSpan.FromMilliseconds(3000));
                 Crashes.TrackError(ex, ErrorCatchingHelper.AddAdditionalInformation(nameof(FileHelper), nameof(LoadFile)));
             }
         }
