@@ -23,6 +23,10 @@ namespace MobileUserPanel.Core.Helpers
             foreach (var deviceErrorString in individualErrorStringList)
             {
                 var individualErrorData = deviceErrorString.Split(',');
+                if (individualErrorData.Length < 6)
+                {
+                    continue;
+                }
                 var errorCode = TryParseInt32(individualErrorData[0]);
                 var timestamp = new DateTime(1970, 1, 1, 0, 0, 0).AddSeconds(TryParseUInt32(individualErrorData[1]));
                 var longValue = TryParseInt64(individualErrorData[2]);
