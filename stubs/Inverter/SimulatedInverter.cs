@@ -300,7 +300,7 @@ namespace Stubs.Inverter
             data.Countries.FirstOrDefault(c => c.Id.ToString() == id) ?? throw new InverterError(BadArguments);
 
         private static string Records(IEnumerable<CountryData> records) =>
-            "{" + string.Join(",", records.Select(r => $"{{{r.Number},{r.Name},{r.Id},0}}")) + "}";
+            "{" + string.Join(",", records.Select(r => $"{{{r.Number},{r.Name},{r.Id}}}")) + "}";
 
         /// <summary>
         /// Raised and cleared errors, newest first, numbered by age from 0: the first page holds the

@@ -7,8 +7,8 @@ namespace MobileUserPanel.Core.Helpers
 {
     public static class InverterSetupHelper
     {
-        private const int ExpectedNumberOfPropertiesForEachGridCode = 4;
-        private const int ExpectedNumberOfPropertiesForEachSelectableCountry = 4;
+        private const int ExpectedNumberOfPropertiesForEachGridCode = 3;
+        private const int ExpectedNumberOfPropertiesForEachSelectableCountry = 3;
 
         public static string[] ProcessResponse(string response)
         {
@@ -41,7 +41,7 @@ namespace MobileUserPanel.Core.Helpers
             foreach (var gridCode in listOfGridCodes)
             {
                 var individualGridCodeProperties = gridCode.Split(',');
-                // Records with fewer than 4 fields are skipped silently. Field 2 becomes the first
+                // Records with fewer than 3 fields are skipped silently. Field 2 becomes the first
                 // model argument and field 1 the second, so names containing commas shift the
                 // fields.
                 if (individualGridCodeProperties != null
