@@ -41,6 +41,13 @@ namespace MobileUserPanel.Tests
             {
                 parameters["501/0"] = state;
                 Assert.True(phone.WaitFor(() => Phone.Visible().Any(e => e.GetType() == view)), state);
+                if (state == "7")
+                {
+                    // The replaced dashboard content stops reading its values.
+                    var sent = phone.Inverters[0].Received.Count;
+                    phone.Settle(3000);
+                    Assert.DoesNotContain("DORBETEC.GetParameter 1450, 1", phone.Inverters[0].Received.Skip(sent));
+                }
             }
         }
 

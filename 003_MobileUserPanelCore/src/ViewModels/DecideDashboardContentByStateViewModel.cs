@@ -78,6 +78,16 @@ namespace MobileUserPanel.Core.ViewModels
             }
 
             inverterState = inverterCurrentState;
+            if (ViewToLoad?.ViewModel != null)
+            {
+                ViewToLoad.ViewModel.ViewDisappearing();
+                ViewToLoad.ViewModel.ViewDisappeared();
+                // Stopping the child empties the shared queue, so the state read and its refresh
+                // time are put back.
+                backgroundService.RefreshValuesTimeInMiliseconds = RefreshValuesTimeInMiliseconds;
+                GetInverterState();
+            }
+
             switch (inverterCurrentState)
             {
                 case (int)InverterState.Initializing:
