@@ -169,7 +169,7 @@ namespace MobileUserPanel.Core.ViewModels
                     if (device != null)
                     {
                         // An existing connection object is reused, so the delay chosen for it is
-                        // kept.
+                        // kept; one whose connect failed is dropped.
                         if (this.connection == null)
                         {
                             // Delay handed to the connection: 1000, or 5000 when the Nougat
@@ -185,11 +185,18 @@ namespace MobileUserPanel.Core.ViewModels
 
                         ApplicationHelper.Connection = (BluetoothConnection)this.connection;
 
-                        return await this.connection.Connect();
+                        bool connected = await this.connection.Connect();
+                        if (!connected)
+                        {
+                            this.connection = null;
+                        }
+
+                        return connected;
                     }
                 }
                 catch (Exception ex)
                 {
+                    this.connection = null;
                     Crashes.TrackError(ex, ErrorCatchingHelper.AddAdditionalInformation(nameof(DiscoverInverterViewModel), nameof(ConnectToDevice)));
                 }
             }
