@@ -306,6 +306,11 @@ namespace MobileUserPanel.Core.ViewModels
                 uintPasswordPart.Add(PasswordHelper.ConvertPasswordToUint(password));
             }
 
+            lock (mutex)
+            {
+                numberOfSetPasswordValueCommandsExecutedSuccessfully = 0;
+            }
+
             // The timer is started before queueing so that it also covers the first command.
             InitializeAndStartCommandTimeoutTimer(NumberOfSetPasswordValueCommandsSent);
             // Indexes 0 to 3 assume BreakPassword produced at least four parts.
