@@ -33,6 +33,16 @@ namespace MobileUserPanel.Tests
             var titles = phone.Screen().Split('\n').Where(l => l.EndsWith("title") || l == "Power reduction over frequency" || l == "Power reduction over voltage").ToList();
             Assert.Equal(new[] { "Country settings title", "Feed in conditions title", "Power ramp title", "Reactive power title",
                 "Actual frequency monitoring title", "Actual voltage monitoring title", "Power reduction over frequency" }, titles);
+
+            // The entry opened last opens again after going back.
+            for (var visit = 0; visit < 2; visit++)
+            {
+                Assert.True(phone.Tap("Power ramp title"));
+                Assert.True(phone.WaitFor(() => phone.Screen().Contains("Ramp time after grid connection")), visit.ToString());
+                phone.Settle();
+                phone.Back();
+                Assert.True(phone.WaitFor(() => phone.Screen().Contains("Power ramp description")));
+            }
         }
 
         [Theory]

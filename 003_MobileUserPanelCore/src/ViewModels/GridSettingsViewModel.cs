@@ -166,8 +166,8 @@ namespace MobileUserPanel.Core.ViewModels
 
         /// <summary>
         /// Selecting a list item works as a tap: it navigates once, then clears the field directly,
-        /// without raising a property change, so setting it again does not loop back into this
-        /// handler.
+        /// because the property keeps null out, and raises the change so the bound list is
+        /// deselected; the cleared field skips navigation when it comes back into this handler.
         /// </summary>
         private async void GridSettingsViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -178,7 +178,11 @@ namespace MobileUserPanel.Core.ViewModels
                     await this.Navigate(this.SelectedGridSetting.ViewModel);
                 }
 
-                this.selectedGridSetting = null;
+                if (this.selectedGridSetting != null)
+                {
+                    this.selectedGridSetting = null;
+                    this.RaisePropertyChanged(nameof(this.SelectedGridSetting));
+                }
             }
         }
 
