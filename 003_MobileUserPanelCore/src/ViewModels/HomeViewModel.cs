@@ -123,7 +123,7 @@ namespace MobileUserPanel.Core.ViewModels
 
         private async void OnDeviceDiscovered(object sender, DeviceEventArgs e)
         {
-            if (Settings.InverterAutoconnect && BluetoothConnectionHelper.DeviceIsAmber(e.Device))
+            if (!this.amberDeviceDiscovered && Settings.InverterAutoconnect && BluetoothConnectionHelper.DeviceIsAmber(e.Device))
             {
                 try
                 {
