@@ -114,9 +114,9 @@ namespace MobileUserPanel.Core.ViewModels
                     this.RaiseSelectedItemChanged(MenuType.MainMenu, this.SelectedView, this.pageTitle);
                 }
 
-                // The backing field is set directly, so no change notification is raised and the
-                // handler does not run again; the bound list may still show the old selection.
-                this.selectedMenuItem = null;
+                // The selection is cleared through the property so the bound list is notified and
+                // the same entry can be selected again.
+                this.SelectedMenuItem = null;
             }
         }
 
