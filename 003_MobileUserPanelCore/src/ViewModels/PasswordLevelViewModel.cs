@@ -224,6 +224,7 @@ namespace MobileUserPanel.Core.ViewModels
 		{
 			// One-shot 2000 ms timer; if the save is not confirmed within that time, Elapsed
 			// reports failure and stops the background queue.
+			this.StopCommandTimeoutTimer();
 			this.commandTimeoutTimer = new System.Timers.Timer(2000)
 			{
 				AutoReset = false
