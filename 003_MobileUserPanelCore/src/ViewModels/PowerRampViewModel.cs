@@ -67,12 +67,14 @@ namespace MobileUserPanel.Core.ViewModels
 		{
 			var values = commandResult.SpecialFunctionExecutionResult.SpecialTelegramResult;
 
-			// Index 1 is read whenever the list is not empty, so a telegram with a single value
-			// throws here.
+			// Index 1 is read only when the telegram holds a second value.
 			if (values != null && values.Count > 0)
 			{
 				this.RampTimeAfterGridConnection = values[0];
-				this.RampTimeAfterGridFault = values[1];
+				if (values.Count > 1)
+				{
+					this.RampTimeAfterGridFault = values[1];
+				}
 			}
 		}
 
