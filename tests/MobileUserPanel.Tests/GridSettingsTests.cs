@@ -90,5 +90,16 @@ namespace MobileUserPanel.Tests
             Assert.Equal("Save values failed", TestApp.Dialog(phone));
             Assert.Equal("600", phone.Inverters[0].Data.Parameters["1501/1"]);
         }
+
+        [Fact]
+        public void An_empty_static_set_point_gives_the_failure_alert()
+        {
+            var phone = OpenPage("Reactive power title", Level20);
+            var sent = phone.Inverters[0].Received.Count;
+            phone.Set("Static phase shift label", "");
+            phone.Tap("Save");
+            Assert.Equal("Save values failed", TestApp.Dialog(phone));
+            Assert.DoesNotContain(phone.Inverters[0].Received.Skip(sent), c => c.StartsWith("DORBETEC.SetParameter"));
+        }
     }
 }

@@ -288,7 +288,7 @@ namespace MobileUserPanel.Core.ViewModels
 				{
 					case OperatingModesTypes.StaticCosPhi:
 						// StaticPhaseShiftPhi must have a value by now; a null value throws and is
-						// only tracked in the catch.
+						// tracked and shown to the user in the catch.
 						SaveParametersCommands.Add(new RtpSpecialFunction("DORBETEC.SetParameter {0}, {1}, {2}", false, 1166, 0, ConvertBackValue(StaticCosPhiModel.StaticPhaseShiftPhi.Value, InverterParameter.StaticPhaseShift)));
 						break;
 					case OperatingModesTypes.StaticQ:
@@ -301,6 +301,7 @@ namespace MobileUserPanel.Core.ViewModels
 			catch (Exception e)
 			{
 				Crashes.TrackError(e, ErrorCatchingHelper.AddAdditionalInformation("ReactivePowerViewModel", "SaveValues"));
+				UserDialogs.Instance.Alert(GridSettingsBase.SaveValues_Failed);
 			}
 		}
 
