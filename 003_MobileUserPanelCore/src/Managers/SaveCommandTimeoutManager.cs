@@ -23,11 +23,12 @@ namespace MobileUserPanel.Core.Managers
         }
 
         /// <summary>
-        /// Interval is in milliseconds. A call replaces the field without stopping an earlier
-        /// timer, so call StopTimer first or the earlier handler can still fire.
+        /// Interval is in milliseconds. An earlier timer is stopped first, so its handler cannot
+        /// fire after a new start.
         /// </summary>
         public void InitializeAndStartTimer(int interval, ElapsedEventHandler elapsedEventHandler)
         {
+            StopTimer();
             timer = new Timer(interval) { AutoReset = false };
             timer.Elapsed += elapsedEventHandler;
             timer.Start();

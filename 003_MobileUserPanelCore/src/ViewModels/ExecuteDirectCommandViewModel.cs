@@ -179,6 +179,7 @@ namespace MobileUserPanel.Core.ViewModels
         {
             // Allows 2 s per queued command. If it fires, queue processing stops, which abandons
             // any password parts still outstanding.
+            StopCommandTimeoutTimer();
             commandTimeoutTimer = new Timer(numberOfCommands * 2000) { AutoReset = false };
             commandTimeoutTimer.Elapsed += CommandTimeoutTimer_Elapsed;
             commandTimeoutTimer.Start();
