@@ -138,7 +138,7 @@ namespace MobileUserPanel.Core.ViewModels
         private IMvxNavigationService mvxNavigationService;
         /// <summary>
         /// Callbacks may arrive on other threads. This is only changed under mutex and is reset to
-        /// zero once all four parts are counted, so a later save starts again from zero.
+        /// zero when the password is sent and once all four parts are counted.
         /// </summary>
         private int numberOfSetPasswordValueCommandsExecutedSuccessfully = 0;
         private IProgressDialog restartingDialog;
@@ -557,6 +557,11 @@ namespace MobileUserPanel.Core.ViewModels
             foreach (var passwordPart in passwordParts)
             {
                 convertedPasswordParts.Add(PasswordHelper.ConvertPasswordToUint(passwordPart));
+            }
+
+            lock (mutex)
+            {
+                numberOfSetPasswordValueCommandsExecutedSuccessfully = 0;
             }
 
             InitializeAndStartCommandTimeoutTimer(NumberOfPasswordParts);
