@@ -66,7 +66,7 @@ namespace MobileUserPanel.Communication
         public int TimeoutInMiliseconds
         {
             // Zero means unset, so an unset or zero timeout falls back to 1000 ms.
-            get => timeoutInMiliseconds != 0 ? timeoutInMiliseconds : 1000;
+            get => timeoutInMiliseconds != 0 ? timeoutInMiliseconds : BluetoothConstants.DefaultBluetoothTimeoutInMiliseconds;
             set => timeoutInMiliseconds = value;
         }
 

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Acr.UserDialogs;
 using Microsoft.AppCenter.Crashes;
 using MobileUserPanel.Communication;
+using MobileUserPanel.CrossCutting.Constants;
 using MobileUserPanel.CrossCutting.Enums;
 using MobileUserPanel.CrossCutting.Helpers;
 using MobileUserPanel.Core.Helpers;
@@ -174,10 +175,10 @@ namespace MobileUserPanel.Core.ViewModels
                         {
                             // Delay handed to the connection: 1000, or 5000 when the Nougat
                             // setting is true.
-                            int delay = 1000;
+                            int delay = BluetoothConstants.StartUpdateDefaultDelay;
                             if(Settings.AndroidDeviceNougatSdk)
                             {
-                                delay = 5000;
+                                delay = BluetoothConstants.StartUpdateNougatAndroidVersionDelay;
                             }
 
                             this.connection = new BluetoothConnection(this.adapter, device.Device, delay);

@@ -2,6 +2,7 @@ using Acr.UserDialogs;
 using MobileUserPanel.Communication;
 using MobileUserPanel.Communication.Interfaces;
 using MobileUserPanel.CrossCutting.Commands;
+using MobileUserPanel.CrossCutting.Constants;
 using MobileUserPanel.CrossCutting.Helpers;
 using MobileUserPanel.Core.Helpers;
 using MobileUserPanel.Core.Resources;
@@ -96,7 +97,7 @@ namespace MobileUserPanel.Core.ViewModels
             this.bluetoothLe.StateChanged += this.BluetoothLe_StateChanged;
             // On timeout the scan restarts in Adapter_ScanTimeoutElapsed, so scanning continues
             // until a device is found.
-            this.adapter.ScanTimeout = 100000;
+            this.adapter.ScanTimeout = BluetoothConstants.ScanTimeoutInMiliSeconds;
             this.adapter.ScanTimeoutElapsed += this.Adapter_ScanTimeoutElapsed;
 
             if (!this.amberDeviceDiscovered)
@@ -133,15 +134,15 @@ namespace MobileUserPanel.Core.ViewModels
                     await StopScanning();
 
                     // Nougat device i.e. Samsung Galaxy 7
-                    int waitTimeoutAfterCommandSentMilliseconds = 1000;
-                    // Gives slower devices a longer wait after each command: 5000 ms instead of
-                    // 1000 ms.
+                    int startUpdateDelay = BluetoothConstants.StartUpdateDefaultDelay;
+                    // Gives slower devices a longer pause before notifications are started: 5000 ms
+                    // instead of 1000 ms.
                     if (Settings.AndroidDeviceNougatSdk)
                     {
-                        waitTimeoutAfterCommandSentMilliseconds = 5000;
+                        startUpdateDelay = BluetoothConstants.StartUpdateNougatAndroidVersionDelay;
                     }
 
-                    this.connection = new BluetoothConnection(this.adapter, e.Device, waitTimeoutAfterCommandSentMilliseconds);
+                    this.connection = new BluetoothConnection(this.adapter, e.Device, startUpdateDelay);
                     using (UserDialogs.Instance.Loading(Messages.Connecting, null, null, true))
                     {
                         if (await this.connection.Connect())
