@@ -82,6 +82,25 @@ namespace MobileUserPanel.Tests
         }
 
         [Fact]
+        public void An_empty_level_reply_keeps_the_level_an_earlier_reply_raised()
+        {
+            Settings.PasswordSetting = Level20;
+            var phone = TestApp.Connected();
+            var inverter = phone.Inverters[0];
+            TestApp.Menu(phone, "Grid Settings");
+            Assert.True(phone.WaitFor(() => phone.Screen().Contains("Fault ride through title")));
+            var sent = inverter.Received.Count;
+            Assert.True(phone.Tap("Fault ride through title"));
+            Assert.True(phone.WaitFor(() => inverter.Received.Skip(sent).Count(c => c.StartsWith("DORBETEC.PARAM_GetParameterInfo")) == 2));
+            inverter.Silent = true; // the third level reply times out empty
+            Assert.True(phone.WaitFor(() => TestApp.Find<Xamarin.Forms.Button>(b => b.Text == "Save")?.IsEnabled == true));
+            inverter.Silent = false;
+            phone.Tap("Save");
+            Assert.Equal("Not required password level warning", TestApp.Dialog(phone));
+            Assert.Equal("2", inverter.Data.Parameters["974/0"]);
+        }
+
+        [Fact]
         public void An_echo_that_differs_gives_the_failure_alert()
         {
             var phone = OpenPage("Feed in conditions title", Level20);

@@ -88,7 +88,7 @@ namespace MobileUserPanel.Core.ViewModels
 
         protected void RetrieveParametersValues()
         {
-            this.backgroundService.AddCommandToQueue(
+            this.backgroundService?.AddCommandToQueue(
                 new InverterCommand(this.ParametersValuesRetrievalTelegramCommand, this.ObtainParametersValues));
         }
 
@@ -193,9 +193,11 @@ namespace MobileUserPanel.Core.ViewModels
 
                 if (string.IsNullOrEmpty(result))
                 {
-                    // An empty reply resets the page level to NotRequired even when an earlier
-                    // reply raised it, so the result can depend on reply order.
-                    this.PagePasswordLevel = SRPasswordLevel.CannotRetrieve;
+                    // An empty reply does not lower a level that an earlier reply raised.
+                    if (this.PagePasswordLevel <= SRPasswordLevel.CannotRetrieve)
+                    {
+                        this.PagePasswordLevel = SRPasswordLevel.CannotRetrieve;
+                    }
                 }
                 else
                 {
@@ -317,7 +319,7 @@ namespace MobileUserPanel.Core.ViewModels
             this.expectedParameterInfoCommandResponses = this.ParameterInfoCommands.Count;
             foreach (RtpSpecialFunction command in this.ParameterInfoCommands)
             {
-                this.backgroundService.AddCommandToQueue(new InverterCommand(command, this.OnParameterInfoRetrieved));
+                this.backgroundService?.AddCommandToQueue(new InverterCommand(command, this.OnParameterInfoRetrieved));
             }
         }
 
