@@ -194,8 +194,8 @@ namespace MobileUserPanel.Core.Services
         public void StopProcessing()
         {
             // The queues are swapped for empty ones rather than drained. A chain that is in the
-            // middle of an await finishes its current command, then stops because
-            // cancelTaskRequested is set.
+            // middle of a send stops when the send returns, without running that command's
+            // callback.
             this.CommunicationProtocol.CancelTaskRequested = true;
             this.cancelTaskRequested = true;
             this.RefreshValuesTimeInMiliseconds = null;
@@ -266,7 +266,15 @@ namespace MobileUserPanel.Core.Services
                 // is cached too, but because it counts as a miss, it is resent the next time.
                 if (!this.cancelTaskRequested && string.IsNullOrEmpty(resultOfCommand.ResultText) && !this.connection.ExecutingDisconnect)
                 {
+                    var queueAtSend = this.CommandQueue;
                     resultOfCommand = await this.CommunicationProtocol.SendCommand(commandToExecute.SpecialFunction.Command, commandToExecute.CommandType);
+
+                    // StopProcessing swapped the queue during the send: this chain ends here, so it
+                    // does not run on beside a chain that a later command started.
+                    if (queueAtSend != this.CommandQueue)
+                    {
+                        return resultOfCommand.ProcessCommandStatus;
+                    }
 
                     // The reply is cached even when the send failed. Its text is stored under the
                     // key whatever ProcessCommandStatus says.
@@ -360,11 +368,21 @@ namespace MobileUserPanel.Core.Services
 
             if (commandProcessStatus.Equals(CommandStatus.CommunicationError))
             {
-                // On failure the command goes back to the end of the primary queue. One item is
-                // then taken from the secondary queue so the refresh copy is not kept twice, but
-                // that removes the oldest item, which may not be this command.
+                // On failure the command goes back to the end of the primary queue. For a refresh
+                // command one item is then taken from the secondary queue so the refresh copy is
+                // not kept twice, but that removes the oldest item, which may not be this command.
                 this.CommandQueue.Enqueue(firstCommandInQueue);
-                this.SecondaryCommandQueue.TryDequeue(out firstCommandInQueue);
+                if (firstCommandInQueue.RefreshCommand)
+                {
+                    this.SecondaryCommandQueue.TryDequeue(out firstCommandInQueue);
+                }
+
+                // The chain may have ended before the requeue; then a new one takes the command up.
+                if (!this.taskIsRunning)
+                {
+                    this.taskIsRunning = true;
+                    Device.BeginInvokeOnMainThread(() => this.CommandFinished());
+                }
             }
         }
     }
