@@ -50,6 +50,20 @@ namespace MobileUserPanel.Tests
         }
 
         [Fact]
+        public void Loading_more_after_a_first_page_that_ends_on_number_one_adds_no_repeats()
+        {
+            var phone = TestApp.Connected();
+            var errors = phone.Inverters[0].Data.Errors;
+            errors.RemoveAll(e => errors.OrderBy(o => o.Time).Take(9).Contains(e)); // 21 left: numbers 20..1, then 0
+            TestApp.Menu(phone, "Error List");
+            Assert.True(phone.WaitFor(() => phone.Screen().Contains("900052")));
+            Assert.True(phone.Tap("Load more"));
+            phone.Settle(1000);
+            Assert.Single(phone.Screen().Split('\n'), line => line == "900052");
+            Assert.Contains("DORBETEC.ERROR_GetErrors 0, 20", phone.Inverters[0].Received);
+        }
+
+        [Fact]
         public void An_empty_error_log_is_asked_for_once()
         {
             var phone = TestApp.Connected();

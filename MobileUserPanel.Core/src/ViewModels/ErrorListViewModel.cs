@@ -123,7 +123,8 @@ namespace MobileUserPanel.Core.ViewModels
         }
 
         /// <summary>
-        /// runningNumber 0 means nothing has been fetched yet, so the first call has no arguments.
+        /// While loadedNumberOfErrors still holds its seed, nothing has been fetched yet, so the
+        /// first call has no arguments.
         /// Later calls ask for IncrementNumberOfErrors entries from runningNumber. IsBusy is set
         /// here and cleared in SetErrorListItems, and also on an exception, so overlapping requests
         /// are ignored.
@@ -135,7 +136,7 @@ namespace MobileUserPanel.Core.ViewModels
                 if (!IsBusy)
                 {
                     IsBusy = true;
-                    if (runningNumber == 0)
+                    if (loadedNumberOfErrors == NumberOfErrors)
                     {
                         await backgroundService.ProcessDirectCommand(new InverterCommand(new RtpSpecialFunction("DORBETEC.ERROR_GetErrors", false), SetErrorListItems, false, CommandType.LongRunningCommand));
                         return;
