@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MobileUserPanel.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ActualFrequencyMonitoringPage : MvxContentPage
     {
     }
