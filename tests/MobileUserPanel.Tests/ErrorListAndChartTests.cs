@@ -54,7 +54,8 @@ namespace MobileUserPanel.Tests
         {
             var phone = TestApp.Connected();
             var errors = phone.Inverters[0].Data.Errors;
-            errors.RemoveAll(e => errors.OrderBy(o => o.Time).Take(9).Contains(e)); // 21 left: numbers 20..1, then 0
+            var oldest = errors.OrderBy(e => e.Time).Take(9).ToList();
+            errors.RemoveAll(oldest.Contains); // 21 left: numbers 20..1, then 0
             TestApp.Menu(phone, "Error List");
             Assert.True(phone.WaitFor(() => phone.Screen().Contains("900052")));
             Assert.True(phone.Tap("Load more"));
